@@ -1,0 +1,9 @@
+namespace GARROVO.MemberPages
+{
+    public partial class AutoAttachmentMaster
+    {
+        protected global::GARROVO.MyControls.MyTextBox txtSearch;
+        protected global::System.Web.UI.WebControls.LinkButton btnSearch;
+        protected global::System.Web.UI.WebControls.Repeater rptReport;
+    }
+}

@@ -1,0 +1,79 @@
+using System;
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.IO;
+using LibCommon;
+using Newtonsoft.Json;
+using DataProviders;
+using Records;
+using GARROVO.MyControls;
+namespace GARROVO.MemberPages
+{
+    public partial class AutoAttachmentMasterAdd : PageBase
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            if (!IsPostBack)
+            {
+
+            }
+            HiddenField hFormId = (HiddenField)this.Page.Master.FindControl("hFormId");
+            hFormId.Value = "/MemberPages/ItemMasterAdd.aspx";
+        }
+
+        protected void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                long SrNo = 1;
+
+ 
+                if (!FileUpload1.HasFile)
+                {
+                    ShowMessage("Please Select File...", "error", "", "");
+                    return;
+                }
+                string fName, fPath;
+                fName = FileUpload1.FileName;  
+                fPath = "~/Attachments/" + fName;
+                FileUpload1.PostedFile.SaveAs(Server.MapPath(fPath));   
+                AutoAttachmentRecord Record = new AutoAttachmentRecord();
+                Record.SrNo = SrNo;
+                Record.Name = txtName.Text;
+
+                Record.FilePath = fName;
+                Record.OtherData = "";
+                Record.UserID = this.Page.User.Identity.Name;
+                Record.ModifiedTime = DateTime.Now;
+                Record.IPAddress = Request.UserHostAddress.ToString();
+                Record.OrgID = "BELNENIX";
+
+
+                LibResult Result = AutoAttachmentMasterPageDataProvider.InsertData(Record);
+                if (Result.HasError)
+                    throw Result.ErrorException;
+
+                ClearData();
+                                
+                ShowMessage("Insert Successfully...", "info", "", "");
+
+                ClientScript.RegisterClientScriptBlock(typeof(Page), "Alert", "parent.$.fancybox.close();", true);
+            }
+            catch (Exception ex)
+            {
+                ShowMessage(ex.Message, "error", "", "");
+
+            }
+        }
+
+        public void ClearData()
+        {
+        }
+
+        protected void btnCancel_Click(object sender, EventArgs e)
+        {
+            ClientScript.RegisterClientScriptBlock(typeof(Page), "Alert", "parent.$.fancybox.close();", true);
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using GleamTech.FileSystems;
+using GleamTech.FileUltimate.AspNet.UI;
+using GleamTech.FileUltimate.AspNet.WebForms;
+using GARROVO.MyControls;
+namespace GARROVO.MemberPages
+{
+    public class TmplGroupBrowser : PageBase
+    {
+        private string GroupId;
+        protected HtmlForm form1;
+        protected FileManagerControl fileManager;
+        protected void Page_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                if (Request.QueryString.Count == 0)
+                    fileManager.Visible = false;
+                else
+                {
+                    GroupId = Request.QueryString["GroupId"];
+
+                    string reportsPath = Server.MapPath("~/TmplGroup/" + GroupId);
+
+                    if (!System.IO.Directory.Exists(reportsPath))
+                        throw new Exception("Invalid file path...!");
+
+                    fileManager.RootFolders[0].Location = (Location)reportsPath;
+                    fileManager.RootFolders[0].Name = GroupId;
+                    
+                    if (Request.QueryString["Permission"] == "Full")
+                        fileManager.RootFolders[0].AccessControls[0].AllowedPermissions=FileManagerPermissions.All;
+                    else
+                        fileManager.RootFolders[0].AccessControls[0].AllowedPermissions = FileManagerPermissions.View | FileManagerPermissions.Download | FileManagerPermissions.Print | FileManagerPermissions.CopyToClipboard;
+                }
+
+            }
+            catch (Exception ex)
+            {
+                 ShowMessage(ex.Message, "error");
+            }
+        }
+    }
+}

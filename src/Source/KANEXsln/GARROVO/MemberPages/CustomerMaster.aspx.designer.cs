@@ -1,0 +1,11 @@
+namespace GARROVO.MemberPages
+{
+    public partial class CustomerMaster
+    {
+        protected global::GARROVO.MyControls.MyTextBox txtSearch;
+
+        protected global::System.Web.UI.WebControls.LinkButton btnSearch;
+
+        protected global::System.Web.UI.WebControls.Repeater rptReport;
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using System.Web;
+using System.Web.UI.WebControls;
+using GARROVO.MyControls;
+using System.Data;
+using Westwind.Web;
+using System.Web.Services;
+using DataProviders;
+using System.Web.UI;
+using UIHelpers;
+using Records;
+using LibCommon;
+
+namespace GARROVO.MemberPages
+{
+    public partial class ItemMaster : PageBase
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {            
+            if (!IsPostBack)
+            {
+            }
+            ScriptVariables jsProject = new ScriptVariables(this.Page, "MyVars");
+            jsProject.Add("isPostBack", IsPostBack);
+            HiddenField hFormId = (HiddenField)this.Page.Master.FindControl("hFormId");
+            hFormId.Value = "/MemberPages/ItemMaster.aspx";
+
+        }
+
+        protected void LinkButton1_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DataSet ds = new DataSet("dsTmp");
+                LibResult lrSet = ItemMasterPageDataProvider.SelectData(txtSearch.Text, ds, "Master");
+
+                if (!lrSet.HasError)
+                {
+                    rptReport.DataSource = lrSet.ResultDS.Tables["Master"];
+                    rptReport.DataBind();
+                }
+                else
+                {
+                    throw lrSet.ErrorException;
+                }
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+        // for report delete
+        [WebMethod(EnableSession = true)]
+        public static void DeleteRecord(string SrNo)
+        {
+            try
+            {
+                LibResult lrSet = ItemMasterPageDataProvider.DeleteData(long.Parse(SrNo), HttpContext.Current.User.Identity.Name, "", HttpContext.Current.Request.UserHostAddress);
+                if (lrSet.HasError) throw lrSet.ErrorException;
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+        }
+
+    }
+}
