@@ -35,7 +35,7 @@ namespace GARROVO.MemberPages
             try
             {
                 DataSet ds = new DataSet("dsTmp");
-                LibResult oRes = GARROVO.DataProviders.ReportPageDataProvider.SelectApprovalMaster(txtSearch.Text, DrpIsApproved.SelectedValue, (System.Data.DataSet)ds, new string[] { "Master" });
+                LibResult oRes = DataProviders.ReportPageDataProvider.SelectApprovalMaster(txtSearch.Text, DrpIsApproved.SelectedValue, (System.Data.DataSet)ds, new string[] { "Master" });
                 if (!oRes.HasError)
                 {
 
@@ -59,7 +59,7 @@ namespace GARROVO.MemberPages
             try
             {
 
-                LibResult oRes = GARROVO.DataProviders.ReportPageDataProvider.UpdateApprovalMaster(long.Parse(SrNo), System.Web.HttpContext.Current.User.Identity.Name, System.Web.HttpContext.Current.Request.UserHostAddress);
+                LibResult oRes = DataProviders.ReportPageDataProvider.UpdateApprovalMaster(long.Parse(SrNo), System.Web.HttpContext.Current.User.Identity.Name, System.Web.HttpContext.Current.Request.UserHostAddress);
                 if (oRes.HasError) throw oRes.ErrorException;
 
             }
@@ -75,7 +75,7 @@ namespace GARROVO.MemberPages
             try
             {
 
-                LibResult oRes = GARROVO.DataProviders.ReportPageDataProvider.DeleteApprovalData(long.Parse(SrNo), System.Web.HttpContext.Current.User.Identity.Name, System.Web.HttpContext.Current.Request.UserHostAddress);
+                LibResult oRes = DataProviders.ReportPageDataProvider.DeleteApprovalData(long.Parse(SrNo), System.Web.HttpContext.Current.User.Identity.Name, System.Web.HttpContext.Current.Request.UserHostAddress);
                 if (oRes.HasError) throw oRes.ErrorException;
 
             }

@@ -30,7 +30,7 @@ namespace GARROVO.MemberPages
             try
             {
 
-                GARROVO.Records.AutoAttachmentRecord rec = new GARROVO.Records.AutoAttachmentRecord(Int64.Parse(SrNo));
+                Records.AutoAttachmentRecord rec = new Records.AutoAttachmentRecord(Int64.Parse(SrNo));
 
                 if (rec == null)
                 {
@@ -55,7 +55,7 @@ namespace GARROVO.MemberPages
                 long SrNo = Int64.Parse(Request.QueryString["SrNo"]);
                 string FilePath;
 
-                GARROVO.Records.AutoAttachmentRecord rec = new GARROVO.Records.AutoAttachmentRecord(SrNo);
+                Records.AutoAttachmentRecord rec = new Records.AutoAttachmentRecord(SrNo);
 
                 if (!FileUpload1.HasFile)
                 {
@@ -78,7 +78,7 @@ namespace GARROVO.MemberPages
                 rec.ModifiedTime = DateTime.Now;
                 rec.IPAddress = Request.UserHostAddress.ToString();
 
-                oRes = GARROVO.DataProviders.AutoAttachmentMasterPageDataProvider.UpdateData(rec);
+                oRes = DataProviders.AutoAttachmentMasterPageDataProvider.UpdateData(rec);
 
                 if ((oRes.HasError)) throw oRes.ErrorException;
                  

@@ -5,7 +5,6 @@ using System.Web.Services;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using Westwind.Utilities;
 using Westwind.Web;
 
 namespace GARROVO.MemberPages
@@ -33,7 +32,7 @@ namespace GARROVO.MemberPages
             {
                 if (ItemType != "" && InvoiceNo != "")
                 {
-                    LibResult oRes = GARROVO.DataProviders.InvoiceTransactionPageDataProvider.DeleteInvoice(ItemType, InvoiceNo, System.Web.HttpContext.Current.User.Identity.Name, DateTime.Now, HttpContext.Current.Request.UserHostAddress);
+                    LibResult oRes = DataProviders.InvoiceTransactionPageDataProvider.DeleteInvoice(ItemType, InvoiceNo, System.Web.HttpContext.Current.User.Identity.Name, DateTime.Now, HttpContext.Current.Request.UserHostAddress);
 
                     if (oRes.HasError)
                     {

@@ -1,5 +1,5 @@
 using GemBox.Spreadsheet;
-using GARROVO.DataProviders;
+using DataProviders;
 using GARROVO.MyControls;
 using LibCommon;
 using Newtonsoft.Json;

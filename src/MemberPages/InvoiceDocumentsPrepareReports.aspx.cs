@@ -41,7 +41,7 @@ namespace GARROVO.MemberPages
             {
                 DataSet ds = new DataSet("dsTmp");
 
-                LibResult oRes = GARROVO.DataProviders.InvoiceTransactionPageDataProvider.SelectInvoiceDocumentsPrepareDetails(DateTime.Parse(txtFromDate.Text), DateTime.Parse(txtToDate.Text), "", this.Page.User.Identity.Name.ToString(), DateTime.Now.ToString(), Request.UserHostAddress.ToString(), "NORLEVO", Session["SelectedWareHouseID"].ToString(), (System.Data.DataSet)ds, new string[] { "PESO", "StatusDetails", "CopyDetails" });
+                LibResult oRes = DataProviders.InvoiceTransactionPageDataProvider.SelectInvoiceDocumentsPrepareDetails(DateTime.Parse(txtFromDate.Text), DateTime.Parse(txtToDate.Text), "", this.Page.User.Identity.Name.ToString(), DateTime.Now.ToString(), Request.UserHostAddress.ToString(), "NORLEVO", Session["SelectedWareHouseID"].ToString(), (System.Data.DataSet)ds, new string[] { "PESO", "StatusDetails", "CopyDetails" });
                 if (ds.Tables["PESO"].Rows.Count > 0)
                 {
                     hdbinddata.Value = JsonConvert.SerializeObject(ds.Tables["PESO"]);

@@ -8,7 +8,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data;
 using LibCommon;
-using LibDB;
 using DataProviders;
 using GARROVO.MyControls;
 using System.IO;

@@ -10,7 +10,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using GemBox.Spreadsheet;
 using LibCommon;
-using LibDB;
 using DataProviders;
 using GARROVO.MyControls;
 using Newtonsoft.Json;

@@ -10,7 +10,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Data;
 using LibCommon;
-using LibDB;
 using DataProviders;
 using System.Configuration;
 using GARROVO.MyControls;

@@ -42,7 +42,7 @@ namespace GARROVO.MemberPages
             {
                 DataSet ds = new DataSet("dsTmp");
 
-                LibResult oRes = GARROVO.DataProviders.WareHouseEntryRegisterPageDataProvider.SelectData(BarCode, System.Web.HttpContext.Current.Session["SelectedWareHouseID"]?.ToString(), (System.Data.DataSet)ds, new string[] { "EntryRegister" });
+                LibResult oRes = DataProviders.WareHouseEntryRegisterPageDataProvider.SelectData(BarCode, System.Web.HttpContext.Current.Session["SelectedWareHouseID"]?.ToString(), (System.Data.DataSet)ds, new string[] { "EntryRegister" });
                 if (!oRes.HasError)
                 {
                     Json = Newtonsoft.Json.JsonConvert.SerializeObject(oRes.ResultDS.Tables["EntryRegister"]);
@@ -71,7 +71,7 @@ namespace GARROVO.MemberPages
                 
                 DataSet ds= new DataSet("dstmp");
 
-                oRes = GARROVO.DataProviders.WareHouseEntryRegisterPageDataProvider.SaveData(txtDate.Text.ParseDate("dd-MM-yyyy"), txtSoNo.Text, txtCustCode.Text,sw.ToString(), System.Web.HttpContext.Current.User.Identity.Name, DateTime.Now, HttpContext.Current.Request.UserHostAddress, "BELNENIX", Session["SelectedWareHouseID"].ToString(), ds, new string[] { "EntryRegister" });
+                oRes = DataProviders.WareHouseEntryRegisterPageDataProvider.SaveData(txtDate.Text.ParseDate("dd-MM-yyyy"), txtSoNo.Text, txtCustCode.Text,sw.ToString(), System.Web.HttpContext.Current.User.Identity.Name, DateTime.Now, HttpContext.Current.Request.UserHostAddress, "BELNENIX", Session["SelectedWareHouseID"].ToString(), ds, new string[] { "EntryRegister" });
                 if (oRes.HasError) throw oRes.ErrorException;
                 if (ds.Tables["EntryRegister"].Rows.Count > 0)
                 {

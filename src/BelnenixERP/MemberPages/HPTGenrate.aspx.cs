@@ -11,7 +11,6 @@ using DataProviders;
 using System.IO;
 using GemBox.Spreadsheet;
 using Newtonsoft.Json;
-using GemBox.Document;
 using GARROVO.MyControls;
 namespace GARROVO.MemberPages
 {

@@ -13,8 +13,6 @@ using System.IO;
 using GemBox.Spreadsheet;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
-using GemBox.Document;
-using SautinSoft;
 using Records;
 using GARROVO.MyControls;
 namespace GARROVO.MemberPages

@@ -8,7 +8,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using GARROVO.MyControls;
-using GARROVODataProvider;
 using LibCommon;
 using GemBox.Spreadsheet;
 using DataProviders;

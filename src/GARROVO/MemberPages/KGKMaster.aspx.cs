@@ -4,7 +4,6 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.Services;
 using GARROVO.MyControls;
-using GARROVODataProvider;
 using LibCommon;
 
 namespace GARROVO.MemberPages

@@ -5,7 +5,6 @@ using System.Web.UI.WebControls;
 using System.Data;
 using System.Web.Services;
 using GARROVO.MyControls;
-using GARROVODataProvider;
 using LibCommon;
 using GemBox.Spreadsheet;
 using DataProviders;

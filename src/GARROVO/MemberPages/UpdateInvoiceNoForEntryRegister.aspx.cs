@@ -10,7 +10,6 @@ using LibCommon;
 using System.Transactions;
 using GemBox.Spreadsheet;
 using Westwind.Web;
-using Westwind.Web.Controls;
 using NLog;
 using Newtonsoft.Json;
 

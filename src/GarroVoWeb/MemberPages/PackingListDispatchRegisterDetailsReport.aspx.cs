@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Data;
-using GARROVO.DataProviders;
+using DataProviders;
 using GARROVO.MyControls;
 using LibCommon;
 using Newtonsoft.Json;

@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 using System.Web.Services;
 using LibCommon;
 using System.IO;
-using GARROVO.DataProviders;
+using DataProviders;
 using GARROVO.MyControls;
 
 namespace GARROVO.MemberPages

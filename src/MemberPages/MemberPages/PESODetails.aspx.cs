@@ -2,7 +2,7 @@ using System;
 using System.Web;
 using System.Web.Services;
 using LibCommon;
-using GARROVO.DataProviders;
+using DataProviders;
 using System.Data;
 using Newtonsoft.Json;
 using Ionic.Zip;
@@ -10,10 +10,7 @@ using NLog;
 using System.Net.Mail;
 using GemBox.Spreadsheet;
 using System.IO;
-using GemBox.Document;
 using LibCommon;
-using NGS.Templater;
-using CrystalDecisions.CrystalReports.Engine;
 using System.Data.SqlClient;
 
 namespace GARROVO.MemberPages

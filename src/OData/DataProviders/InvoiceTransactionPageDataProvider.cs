@@ -8,7 +8,6 @@ using LibCommon;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 using Microsoft.Practices.EnterpriseLibrary.Data.Sql;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration;
 using System.Data.Common;
 using System.IO;
 using GARROVO.MyControls;

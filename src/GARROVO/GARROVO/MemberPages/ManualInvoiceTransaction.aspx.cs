@@ -12,7 +12,6 @@ namespace GARROVO.MemberPages {
     using LibCommon;
     using DataProviders;
     using GARROVO;
-    using GARROVO.MasterPages;
     using GARROVO.MyControls;
     using System.IO;
     using Ionic.Zip;

@@ -7,7 +7,6 @@ using Westwind.Web;
 using System.Web.Services;
 using DataProviders;
 using System.Web.UI;
-using UIHelpers;
 using Records;
 using LibCommon;
 

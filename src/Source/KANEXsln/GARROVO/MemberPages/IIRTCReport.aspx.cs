@@ -6,10 +6,7 @@ using System.Web.Services;
 using System.Web.UI.HtmlControls;
 using System.Data;
 using LibCommon;
-using Utility;
-using UIHelpers;
 using DataProviders;
-using Westwind.Utilities;
 using Westwind.Web;
 
 namespace GARROVO.MemberPages

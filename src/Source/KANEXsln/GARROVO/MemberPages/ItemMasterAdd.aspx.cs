@@ -2,7 +2,6 @@ using System;
 using System.Web.UI.WebControls;
 using GARROVO.MyControls;
 using System.Web.UI;
-using Utility;
 using DataProviders;
 using Records;
 

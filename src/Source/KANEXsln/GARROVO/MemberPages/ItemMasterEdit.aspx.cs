@@ -3,7 +3,6 @@ using System.Web.UI.WebControls;
 using GARROVO.MyControls;
 using System.Web;
 using System.Web.UI;
-using Utility;
 using DataProviders;
 using Records;
 

@@ -1,0 +1,12 @@
+namespace LibCommon
+{
+	/// <summary>
+	/// Base of the session-bound data providers.
+	/// </summary>
+	public class ObjectBase
+	{
+		public ObjectBase()
+		{
+		}
+	}
+}

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
+using MySqlConnector;
+using Newtonsoft.Json.Linq;
+
+namespace GARROVO.Tests
+{
+	/// <summary>A browser's session with the running site: pages, their forms posted back, page methods and web services.</summary>
+	public class Site
+	{
+		public static readonly string Url = Environment.GetEnvironmentVariable("GARROVO_URL") ?? "http://127.0.0.1:8407";
+		public const string Db = "Server=127.0.0.1;Port=3407;Database=dbo;User ID=garrovo;Password=garrovo";
+
+		private readonly HttpClient client;
+		public string Html { get; private set; }
+		public Uri Address { get; private set; }
+
+		public Site()
+		{
+			client = new HttpClient(new HttpClientHandler { CookieContainer = new CookieContainer() }) { BaseAddress = new Uri(Url) };
+		}
+
+		/// <summary>A session signed in as the seeded administrator with warehouse WH01.</summary>
+		public static Site Admin()
+		{
+			Site site = new Site();
+			site.SignIn("admin", "admin@123");
+			return site;
+		}
+
+		public Site SignIn(string user, string password)
+		{
+			Get("/Login.aspx");
+			Post(new Dictionary<string, string> { { "txtUserName", user }, { "txtPassword", password }, { "btnLogin", "Sign in" } });
+			if (Address.AbsolutePath.EndsWith("Login.aspx") && Html.Contains("WH01"))
+				Post(new Dictionary<string, string> { { "txtPassword", password }, { "btnLogin", "Sign in" } });
+			return this;
+		}
+
+		private void Read(HttpResponseMessage response)
+		{
+			Html = response.Content.ReadAsStringAsync().Result;
+			Address = response.RequestMessage.RequestUri;
+			if (response.StatusCode != HttpStatusCode.OK)
+				throw new Exception((int)response.StatusCode + " " + Address + ": " + Regex.Replace(Html, "<[^>]+>", " "));
+		}
+
+		public string Get(string path)
+		{
+			Read(client.GetAsync(path).Result);
+			return Html;
+		}
+
+		/// <summary>The form's fields as the page rendered them; a field's name ends with the control's id.</summary>
+		public Dictionary<string, string> Fields()
+		{
+			Dictionary<string, string> fields = new Dictionary<string, string>();
+			foreach (Match m in Regex.Matches(Html, "<input[^>]*>"))
+			{
+				string name = Attr(m.Value, "name");
+				if (name != null && Regex.IsMatch(m.Value, "type=\"(hidden|text|password)\""))
+					fields[name] = Attr(m.Value, "value") ?? "";
+			}
+			foreach (Match m in Regex.Matches(Html, "<select[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.Singleline))
+			{
+				Match option = Regex.Match(m.Groups[2].Value, "<option[^>]*selected[^>]*value=\"([^\"]*)\"");
+				if (!option.Success)
+					option = Regex.Match(m.Groups[2].Value, "<option[^>]*value=\"([^\"]*)\"");
+				if (option.Success)
+					fields[HttpUtility.HtmlDecode(m.Groups[1].Value)] = HttpUtility.HtmlDecode(option.Groups[1].Value);
+			}
+			return fields;
+		}
+
+		private static string Attr(string tag, string name)
+		{
+			Match m = Regex.Match(tag, "\\b" + name + "=\"([^\"]*)\"");
+			return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
+		}
+
+		/// <summary>Posts the page's form back with the given values; a key names a control by its id (the end of its field name).</summary>
+		public string Post(Dictionary<string, string> values)
+		{
+			Dictionary<string, string> fields = Fields();
+			foreach (KeyValuePair<string, string> v in values)
+			{
+				string key = v.Key;
+				foreach (string name in fields.Keys)
+					if (name == v.Key || name.EndsWith("$" + v.Key))
+						key = name;
+				if (key == v.Key && !key.Contains("$") && Html.Contains("$ContentPlaceHolder1$" + v.Key + "\""))
+					key = "ctl00$ContentPlaceHolder1$" + v.Key;
+				fields[key] = v.Value;
+			}
+			string action = Attr(Regex.Match(Html, "<form[^>]*>").Value, "action");
+			Read(client.PostAsync(new Uri(Address, action), new FormUrlEncodedContent(fields)).Result);
+			return Html;
+		}
+
+		/// <summary>Calls a page method or web service method with JSON and answers its "d".</summary>
+		public JToken Call(string path, object args)
+		{
+			HttpResponseMessage response = client.PostAsync(path, new StringContent(JObject.FromObject(args ?? new object()).ToString(), Encoding.UTF8, "application/json")).Result;
+			string body = response.Content.ReadAsStringAsync().Result;
+			if (response.StatusCode != HttpStatusCode.OK)
+				throw new Exception((int)response.StatusCode + " " + path + ": " + body);
+			return JObject.Parse(body)["d"];
+		}
+
+		public static object Scalar(string sql, params object[] nameValues)
+		{
+			using (MySqlConnection con = new MySqlConnection(Db))
+			{
+				con.Open();
+				MySqlCommand cmd = new MySqlCommand(sql, con);
+				for (int i = 0; i < nameValues.Length; i += 2)
+					cmd.Parameters.AddWithValue((string)nameValues[i], nameValues[i + 1]);
+				return cmd.ExecuteScalar();
+			}
+		}
+	}
+}

@@ -1,0 +1,1 @@
+<%@ Application Inherits="GARROVO.Global" Language="C#" %>
