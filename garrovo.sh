@@ -7,9 +7,10 @@ set -euo pipefail
 cd "$(dirname "$(readlink -f "$0")")"
 ROOT=$PWD
 DATA=$ROOT/.data
-DB_PORT=3407
-FCGI_PORT=9407
-WEB_PORT=8407
+DB_PORT=${GARROVO_DB_PORT:-3407}
+FCGI_PORT=${GARROVO_FCGI_PORT:-9407}
+WEB_PORT=${GARROVO_WEB_PORT:-8407}
+export GARROVO_DB_PORT=$DB_PORT
 export GARROVO_URL=http://127.0.0.1:$WEB_PORT
 
 install() {
@@ -49,6 +50,9 @@ start_db() {
 }
 
 start_web() {
+	# the site's connection strings name this run's database port
+	local cs="Server=127.0.0.1;Port=$DB_PORT;Database=dbo;User ID=garrovo;Password=garrovo;Allow User Variables=true"
+	printf '<connectionStrings>\n\t<add name="GARROVO" connectionString="%s" />\n\t<add name="GARROVOPPC" connectionString="%s" />\n\t<add name="GARROVOAdmin" connectionString="%s" />\n</connectionStrings>\n' "$cs" "$cs" "$cs" > web/connectionStrings.config
 	cat > "$DATA/nginx.conf" <<CONF
 daemon on;
 pid $DATA/nginx.pid;

@@ -14,7 +14,7 @@ namespace GARROVO.Tests
 	public class Site
 	{
 		public static readonly string Url = Environment.GetEnvironmentVariable("GARROVO_URL") ?? "http://127.0.0.1:8407";
-		public const string Db = "Server=127.0.0.1;Port=3407;Database=dbo;User ID=garrovo;Password=garrovo";
+		public static readonly string Db = "Server=127.0.0.1;Port=" + (Environment.GetEnvironmentVariable("GARROVO_DB_PORT") ?? "3407") + ";Database=dbo;User ID=garrovo;Password=garrovo";
 
 		private readonly HttpClient client;
 		public string Html { get; private set; }
