@@ -10,6 +10,8 @@ DATA=$ROOT/.data
 DB_PORT=${GARROVO_DB_PORT:-3407}
 FCGI_PORT=${GARROVO_FCGI_PORT:-9407}
 WEB_PORT=${GARROVO_WEB_PORT:-8407}
+SMTP_PORT=${GARROVO_SMTP_PORT:-2525}
+export GARROVO_SMTP_PORT=$SMTP_PORT GARROVO_MAIL=$DATA/mail
 export GARROVO_DB_PORT=$DB_PORT
 export GARROVO_URL=http://127.0.0.1:$WEB_PORT
 
@@ -19,6 +21,8 @@ install() {
 	command -v fastcgi-mono-server4 >/dev/null || need+=(mono-fastcgi-server4)
 	command -v nginx >/dev/null || need+=(nginx-light)
 	command -v mariadbd >/dev/null || need+=(mariadb-server)
+	command -v python3 >/dev/null || need+=(python3)
+	[ -e /usr/lib/libgdiplus.so ] || need+=(libgdiplus)
 	[ -e /usr/lib/mono/4.5/Facades/netstandard.dll ] || need+=(mono-devel)
 	if [ ${#need[@]} -gt 0 ]; then
 		apt-get update -qq
@@ -52,6 +56,7 @@ start_db() {
 start_web() {
 	# the site's connection strings name this run's database port
 	local cs="Server=127.0.0.1;Port=$DB_PORT;Database=dbo;User ID=garrovo;Password=garrovo;Allow User Variables=true"
+	printf '<appSettings>\n\t<add key="Port" value="%s" />\n</appSettings>\n' "$SMTP_PORT" > web/ports.config
 	printf '<connectionStrings>\n\t<add name="GARROVO" connectionString="%s" />\n\t<add name="GARROVOPPC" connectionString="%s" />\n\t<add name="GARROVOAdmin" connectionString="%s" />\n</connectionStrings>\n' "$cs" "$cs" "$cs" > web/connectionStrings.config
 	cat > "$DATA/nginx.conf" <<CONF
 daemon on;
@@ -75,6 +80,8 @@ http {
 	}
 }
 CONF
+	python3 stubs/smtp_sink.py $SMTP_PORT "$DATA/mail" >"$DATA/smtp.log" 2>&1 &
+	echo $! > "$DATA/smtp.pid"
 	MONO_IOMAP=all fastcgi-mono-server4 /applications=/:"$ROOT/web" /socket=tcp:127.0.0.1:$FCGI_PORT /loglevels=Error \
 		>"$DATA/fastcgi.log" 2>&1 &
 	echo $! > "$DATA/fastcgi.pid"
@@ -85,8 +92,9 @@ CONF
 stop() {
 	[ -f "$DATA/nginx.pid" ] && nginx -c "$DATA/nginx.conf" -s stop 2>/dev/null || true
 	[ -f "$DATA/fastcgi.pid" ] && kill "$(cat "$DATA/fastcgi.pid")" 2>/dev/null || true
+	[ -f "$DATA/smtp.pid" ] && kill "$(cat "$DATA/smtp.pid")" 2>/dev/null || true
 	[ -f "$DATA/mysql.pid" ] && kill "$(cat "$DATA/mysql.pid")" 2>/dev/null || true
-	rm -f "$DATA/fastcgi.pid"
+	rm -f "$DATA/fastcgi.pid" "$DATA/smtp.pid"
 	sleep 2
 }
 
