@@ -3,7 +3,7 @@ using System.Linq;
 using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Data;
 using System.Web.UI.WebControls;
 using System.Web.Security;
@@ -67,7 +67,7 @@ namespace GARROVO.AdminPages
             }
             catch (Exception ex)
             {
-                ShowMessage("error", ex.Message, "", "");
+                ShowMessage(ex.Message, "error", "", "");
             } 
         }
         //=================================================================================
@@ -88,14 +88,14 @@ namespace GARROVO.AdminPages
                 string[] parts = role.Split(delimiters);
 
                 string oConnectionString = SessionBase.dbConnectionStringAdmin;
-                using (SqlConnection myConnection = new SqlConnection(oConnectionString))
+                using (MySqlConnection myConnection = new MySqlConnection(oConnectionString))
                 {
-                    using (SqlCommand myCommand = new SqlCommand())
+                    using (MySqlCommand myCommand = new MySqlCommand())
                     {
                         myCommand.CommandText = "SELECT RoleName FROM vw_aspnet_Roles";
                         myCommand.Connection = myConnection;
                         myConnection.Open();
-                        using (SqlDataReader MDr = myCommand.ExecuteReader())
+                        using (MySqlDataReader MDr = myCommand.ExecuteReader())
                         {
                             while (MDr.Read())
                             {
@@ -116,7 +116,7 @@ namespace GARROVO.AdminPages
             }
             catch (Exception ex)
             {
-                ShowMessage("error", ex.Message, "", "");
+                ShowMessage(ex.Message, "error", "", "");
             }
         }
         //=================================================================================

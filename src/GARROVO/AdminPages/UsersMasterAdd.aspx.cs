@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Linq;
 using System.Web;
 using System.Web.Security;
@@ -76,15 +76,15 @@ namespace GARROVO.AdminPages
         public void LoadRoles()
         {
             string connectionString = SessionBase.dbConnectionStringAdmin;
-            using (SqlConnection connection = new SqlConnection(connectionString))
+            using (MySqlConnection connection = new MySqlConnection(connectionString))
             {
-                using (SqlCommand command = new SqlCommand())
+                using (MySqlCommand command = new MySqlCommand())
                 {
                     command.CommandText = @"SELECT RoleName FROM vw_aspnet_Roles";
                     command.Connection = connection;
 
                     connection.Open();
-                    using (SqlDataReader reader = command.ExecuteReader())
+                    using (MySqlDataReader reader = command.ExecuteReader())
                     {
                         while (reader.Read())
                         {
