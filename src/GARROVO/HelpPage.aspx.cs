@@ -6,7 +6,9 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
-using System.Data.SqlClient;
+using SqlConnection = MySqlConnector.MySqlConnection;
+using SqlCommand = MySqlConnector.MySqlCommand;
+using SqlDataReader = MySqlConnector.MySqlDataReader;
 
 namespace GARROVO
 {
@@ -51,7 +53,7 @@ namespace GARROVO
             switch (HelpTag)
             {
                 case "ItemCode":
-                    strSql = "SELECT top 200 ItemCode,LTRIM(RTRIM(ItemDesc)) AS ItemName,BatchNoPrefix from ItemMaster where (ItemCode like '%' + @QueryData + '%' or ItemDesc like '%' + @QueryData + '%')";
+                    strSql = "SELECT ItemCode,LTRIM(RTRIM(ItemDesc)) AS ItemName,BatchNoPrefix from ItemMaster where (ItemCode like CONCAT('%', @QueryData, '%') or ItemDesc like CONCAT('%', @QueryData, '%')) LIMIT 200";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     con.Open();
@@ -68,7 +70,7 @@ namespace GARROVO
                     break;
 
                 case "CopyItemCode":
-                    strSql = "select Distinct ItemCode from ItemMaster where ItemCode NOT IN(select ItemCode from IIRTemplate where ItemCode is not null) and  ItemCode like '%' + @QueryData + '%'";
+                    strSql = "select Distinct ItemCode from ItemMaster where ItemCode NOT IN(select ItemCode from IIRTemplate where ItemCode is not null) and  ItemCode like CONCAT('%', @QueryData, '%')";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     con.Open();
@@ -85,7 +87,7 @@ namespace GARROVO
                     break;
 
                 case "CustCodeConsignee":
-                    strSql = "SELECT top 200 CustCode, CustName,Remarks from CustomerMaster where CustCode like '%' + @QueryData + '%' or CustName like '%' + @QueryData + '%'";
+                    strSql = "SELECT CustCode, CustName,Remarks from CustomerMaster where CustCode like CONCAT('%', @QueryData, '%') or CustName like CONCAT('%', @QueryData, '%') LIMIT 200";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     con.Open();
@@ -102,7 +104,7 @@ namespace GARROVO
                     break;
 
                 case "CustCode":
-                    strSql = "SELECT top 200 CustCode, CustName from CustomerMaster where CustCode like '%' + @QueryData + '%' or CustName like '%' + @QueryData + '%'";
+                    strSql = "SELECT CustCode, CustName from CustomerMaster where CustCode like CONCAT('%', @QueryData, '%') or CustName like CONCAT('%', @QueryData, '%') LIMIT 200";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     con.Open();
@@ -119,7 +121,7 @@ namespace GARROVO
                     break;
 
                 case "BatchNo":
-                    strSql = @"SELECT Distinct top 50 BatchNo, ItemCode,case when isnull(TCNo,'') <> '' then 'Y' else 'N' end as IsTCGenerated from EntryRegister where (BatchNo like '%' + @QueryData + '%' or ItemCode like '%' + @QueryData + '%') and WareHouseID = @WareHouseID Order By IsTCGenerated, BatchNo";
+                    strSql = @"SELECT Distinct BatchNo, ItemCode,case when IFNULL(TCNo,'') <> '' then 'Y' else 'N' end as IsTCGenerated from EntryRegister where (BatchNo like CONCAT('%', @QueryData, '%') or ItemCode like CONCAT('%', @QueryData, '%')) and WareHouseID = @WareHouseID Order By IsTCGenerated, BatchNo LIMIT 50";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     cmd.Parameters.AddWithValue("@WareHouseID", WareHouseID);
@@ -137,7 +139,7 @@ namespace GARROVO
                     break;
 
                 case "ULBatchNo":
-                    strSql = "SELECT Distinct top 50 BatchNo, ItemCode from ULEntryRegister where BatchNo like '%' + @QueryData + '%' or ItemCode like '%' + @QueryData + '%' Order By BatchNo";
+                    strSql = "SELECT Distinct BatchNo, ItemCode from ULEntryRegister where BatchNo like CONCAT('%', @QueryData, '%') or ItemCode like CONCAT('%', @QueryData, '%') Order By BatchNo LIMIT 50";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     con.Open();
@@ -154,7 +156,7 @@ namespace GARROVO
                     break;
 
                 case "HLDReport":
-                    strSql = "SELECT Distinct A.BatchNo,A.ItemCode,case when isnull(A.ISHLDGenrate,'') <> '' then 'Y' else 'N' end as IsTCGenerated from EntryRegister A, ItemMaster B  where A.BatchNo  like '%' + @QueryData + '%' and A.WareHouseID = @WareHouseID and left(B.HLDPrefix,3) LIke '%HLD%'  and A.ItemCode = B.ItemCode Order By IsTCGenerated";
+                    strSql = "SELECT Distinct A.BatchNo,A.ItemCode,case when IFNULL(A.ISHLDGenrate,'') <> '' then 'Y' else 'N' end as IsTCGenerated from EntryRegister A, ItemMaster B  where A.BatchNo  like CONCAT('%', @QueryData, '%') and A.WareHouseID = @WareHouseID and left(B.HLDPrefix,3) LIke '%HLD%'  and A.ItemCode = B.ItemCode Order By IsTCGenerated";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     cmd.Parameters.AddWithValue("@WareHouseID", WareHouseID);
@@ -172,7 +174,7 @@ namespace GARROVO
                     break;
 
                 case "HPTReport":
-                    strSql = "SELECT Distinct A.BatchNo,A.ItemCode,case when isnull(A.ISHPTGenrate,'') <> '' then 'Y' else 'N' end as IsTCGenerated from EntryRegister A, ItemMaster B  where A.BatchNo  like '%' + @QueryData + '%' and A.WareHouseID = @WareHouseID and left(B.HPTPrefix,3) LIke '%HPT%'  and A.ItemCode = B.ItemCode Order By IsTCGenerated";
+                    strSql = "SELECT Distinct A.BatchNo,A.ItemCode,case when IFNULL(A.ISHPTGenrate,'') <> '' then 'Y' else 'N' end as IsTCGenerated from EntryRegister A, ItemMaster B  where A.BatchNo  like CONCAT('%', @QueryData, '%') and A.WareHouseID = @WareHouseID and left(B.HPTPrefix,3) LIke '%HPT%'  and A.ItemCode = B.ItemCode Order By IsTCGenerated";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     cmd.Parameters.AddWithValue("@WareHouseID", WareHouseID);
@@ -190,7 +192,7 @@ namespace GARROVO
                     break;
 
                 case "SoNo":
-                    strSql = "SELECT Distinct top 200 SoNo from EntryRegister where SoNo like '%' + @QueryData + '%' and WareHouseID = @WareHouseID";
+                    strSql = "SELECT Distinct SoNo from EntryRegister where SoNo like CONCAT('%', @QueryData, '%') and WareHouseID = @WareHouseID LIMIT 200";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     cmd.Parameters.AddWithValue("@WareHouseID", WareHouseID);
@@ -208,7 +210,7 @@ namespace GARROVO
                     break;
 
                 case "ULSoNo":
-                    strSql = "SELECT Distinct top 50 SoNo from ULEntryRegister where SoNo like '%' + @QueryData + '%'";
+                    strSql = "SELECT Distinct SoNo from ULEntryRegister where SoNo like CONCAT('%', @QueryData, '%') LIMIT 50";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     con.Open();
@@ -225,7 +227,7 @@ namespace GARROVO
                     break;
 
                 case "InvoiceNo":
-                    strSql = "SELECT Distinct top 200 InvoiceNo from EntryRegister where WareHouseID = @WareHouseID and InvoiceNo <> '' and (InvoiceNo like '%' + @QueryData + '%' or InvoiceNo in(select InvoiceNo from InvoiceUpdateDocsView where (PONo like '%' + @QueryData + '%' or SoNo like '%' + @QueryData + '%') and WareHouseID = @WareHouseID))";
+                    strSql = "SELECT Distinct InvoiceNo from EntryRegister where WareHouseID = @WareHouseID and InvoiceNo <> '' and (InvoiceNo like CONCAT('%', @QueryData, '%') or InvoiceNo in(select InvoiceNo from InvoiceUpdateDocsView where (PONo like CONCAT('%', @QueryData, '%') or SoNo like CONCAT('%', @QueryData, '%')) and WareHouseID = @WareHouseID)) LIMIT 200";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     cmd.Parameters.AddWithValue("@WareHouseID", WareHouseID);
@@ -243,7 +245,7 @@ namespace GARROVO
                     break;
 
                 case "ULInvoiceNo":
-                    strSql = "SELECT Distinct top 200 InvoiceNo from ULEntryRegister where InvoiceNo <> '' and (InvoiceNo  like '%' + @QueryData + '%' or InvoiceNo in(select InvoiceNo from InvoiceUpdateDocsView where PONo like '%' + @QueryData + '%' or SoNo like '%' + @QueryData + '%'))";
+                    strSql = "SELECT Distinct InvoiceNo from ULEntryRegister where InvoiceNo <> '' and (InvoiceNo  like CONCAT('%', @QueryData, '%') or InvoiceNo in(select InvoiceNo from InvoiceUpdateDocsView where PONo like CONCAT('%', @QueryData, '%') or SoNo like CONCAT('%', @QueryData, '%'))) LIMIT 200";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     con.Open();
@@ -264,7 +266,7 @@ namespace GARROVO
 
                     if (ItmType == "UL")
                     {
-                        strSql = "select Distinct InvoiceNo from ULEntryRegister where InvoiceNo <> '' and InvoiceNo  like '%' + @QueryData + '%'  and InvoiceNo not in(select InvoiceNo from InvoiceTransaction)";
+                        strSql = "select Distinct InvoiceNo from ULEntryRegister where InvoiceNo <> '' and InvoiceNo  like CONCAT('%', @QueryData, '%')  and InvoiceNo not in(select InvoiceNo from InvoiceTransaction)";
                         cmd = new SqlCommand(strSql, con);
                         cmd.Parameters.AddWithValue("@QueryData", QueryData);
                         con.Open();
@@ -280,7 +282,7 @@ namespace GARROVO
                     }
                     else
                     { 
-                        strSql = "select Distinct InvoiceNo from EntryRegister where InvoiceNo <> '' and InvoiceNo  like '%' + @QueryData + '%'  and InvoiceNo not in(select InvoiceNo from InvoiceTransaction)";
+                        strSql = "select Distinct InvoiceNo from EntryRegister where InvoiceNo <> '' and InvoiceNo  like CONCAT('%', @QueryData, '%')  and InvoiceNo not in(select InvoiceNo from InvoiceTransaction)";
                         cmd = new SqlCommand(strSql, con);
                         cmd.Parameters.AddWithValue("@QueryData", QueryData);
                         con.Open();
@@ -301,7 +303,7 @@ namespace GARROVO
                 case "TmplId":
                     string Flag = Request.QueryString["Flag"];
 
-                    strSql = "Select TmplId, TmplName, TmplReadingParam From TmplMaster Where TmplId like '%' + @QueryData + '%' and Flag = @Flag";
+                    strSql = "Select TmplId, TmplName, TmplReadingParam From TmplMaster Where TmplId like CONCAT('%', @QueryData, '%') and Flag = @Flag";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     cmd.Parameters.AddWithValue("@Flag", Flag ?? "");
@@ -319,7 +321,7 @@ namespace GARROVO
                     break;
 
                 case "GroupId":
-                    strSql = "Select GroupId, GroupName, ReadingParam From TmplGroup Where GroupId like '%' + @QueryData + '%'";
+                    strSql = "Select GroupId, GroupName, ReadingParam From TmplGroup Where GroupId like CONCAT('%', @QueryData, '%')";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     con.Open();
@@ -336,7 +338,7 @@ namespace GARROVO
                     break;
 
                 case "ItemDescForTestRpt":
-                    strSql = "Select ItemCode, ItemDesc From ItemMaster Where ItemCode like '%' + @QueryData + '%' or ItemDesc like '%' + @QueryData + '%'";
+                    strSql = "Select ItemCode, ItemDesc From ItemMaster Where ItemCode like CONCAT('%', @QueryData, '%') or ItemDesc like CONCAT('%', @QueryData, '%')";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     con.Open();
@@ -353,7 +355,7 @@ namespace GARROVO
                     break;
 
                 case "ItemType":
-                    strSql = "Select 'All Item' As ItemType Into #tmp;Insert into #tmp Select Distinct ItemType From ItemMaster Where IsNull(ItemType,'') <> '' And ItemType like '%' + @QueryData + '%';Select ItemType From #tmp";
+                    strSql = "Select 'All Item' As ItemType Union All Select Distinct ItemType From ItemMaster Where IFNULL(ItemType,'') <> '' And ItemType like CONCAT('%', @QueryData, '%')";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     con.Open();
@@ -370,7 +372,7 @@ namespace GARROVO
                     break;
 
                 case "InvoiceNoForPESOAssendingReport":
-                    strSql = "Select Distinct Top 100 InvoiceNo From EntryRegister Where IsNull(InvoiceNo,'') <> '' And InvoiceNo like '%' + @QueryData + '%' and WareHouseID = @WareHouseID";
+                    strSql = "Select Distinct InvoiceNo From EntryRegister Where IFNULL(InvoiceNo,'') <> '' And InvoiceNo like CONCAT('%', @QueryData, '%') and WareHouseID = @WareHouseID LIMIT 100";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     cmd.Parameters.AddWithValue("@WareHouseID", WareHouseID);
@@ -388,7 +390,7 @@ namespace GARROVO
                     break;
 
                 case "ItemCodeForPackingDispatchReg":
-                    strSql = "select top 50 ItemCode,LTRIM(RTRIM(ItemDesc)) as ItemName from ItemMaster Where ItemCode like '%' + @QueryData + '%' or ItemName like '%' + @QueryData + '%'";
+                    strSql = "select ItemCode,LTRIM(RTRIM(ItemDesc)) as ItemName from ItemMaster Where ItemCode like CONCAT('%', @QueryData, '%') or ItemDesc like CONCAT('%', @QueryData, '%') LIMIT 50";
                     cmd = new SqlCommand(strSql, con);
                     cmd.Parameters.AddWithValue("@QueryData", QueryData);
                     con.Open();
@@ -409,7 +411,7 @@ namespace GARROVO
 
                     if (ItemType == "UL")
                     {
-                        strSql = "SELECT Distinct top 50 InvoiceNo from ULEntryRegister where InvoiceNo <> '' and (InvoiceNo  like '%' + @QueryData + '%' or InvoiceNo in(select InvoiceNo from InvoiceUpdateDocsView where PONo like '%' + @QueryData + '%' or SoNo like '%' + @QueryData + '%'))";
+                        strSql = "SELECT Distinct InvoiceNo from ULEntryRegister where InvoiceNo <> '' and (InvoiceNo  like CONCAT('%', @QueryData, '%') or InvoiceNo in(select InvoiceNo from InvoiceUpdateDocsView where PONo like CONCAT('%', @QueryData, '%') or SoNo like CONCAT('%', @QueryData, '%'))) LIMIT 50";
                         cmd = new SqlCommand(strSql, con);
                         cmd.Parameters.AddWithValue("@QueryData", QueryData);
                         con.Open();
@@ -425,7 +427,7 @@ namespace GARROVO
                     }
                     else
                     { 
-                        strSql = "SELECT Distinct top 50 InvoiceNo from EntryRegister where InvoiceNo <> '' and (InvoiceNo  like '%' + @QueryData + '%' or InvoiceNo in(select InvoiceNo from InvoiceUpdateDocsView where PONo like '%' + @QueryData + '%' or SoNo like '%' + @QueryData + '%'))";
+                        strSql = "SELECT Distinct InvoiceNo from EntryRegister where InvoiceNo <> '' and (InvoiceNo  like CONCAT('%', @QueryData, '%') or InvoiceNo in(select InvoiceNo from InvoiceUpdateDocsView where PONo like CONCAT('%', @QueryData, '%') or SoNo like CONCAT('%', @QueryData, '%'))) LIMIT 50";
                         cmd = new SqlCommand(strSql, con);
                         cmd.Parameters.AddWithValue("@QueryData", QueryData);
                         con.Open();

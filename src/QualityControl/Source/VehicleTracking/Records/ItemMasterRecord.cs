@@ -61,7 +61,7 @@ namespace Records
 			Database myDB = new SqlDatabase(dbConnectionString);
 			DbCommand myCommand = myDB.GetSqlStringCommand("SELECT * FROM ItemMaster WHERE SrNo = @SrNo");
 			myDB.AddInParameter(myCommand, "@SrNo", DbType.Int64, id);
-			SqlDataReader myReader = myDB.ExecuteReader(myCommand) as SqlDataReader;
+			IDataReader myReader = myDB.ExecuteReader(myCommand);
 
 			if(myReader.Read()) {
 				LoadFromReader(myReader);
@@ -80,7 +80,7 @@ namespace Records
 		#endregion
 
 		#region reader
-		protected void LoadFromReader(SqlDataReader reader) 
+		protected void LoadFromReader(IDataReader reader) 
 		{
 			if(reader != null && !reader.IsClosed) {
 				_SrNo = reader.GetInt64(0);
