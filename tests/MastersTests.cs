@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Net.Http;
-using System.Net.Http.Headers;
-using System.Reflection;
 using System.Text;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -20,20 +17,6 @@ namespace GARROVO.Tests
 		{
 			site.Get(page);
 			return site.Post(new Dictionary<string, string> { { "__EVENTTARGET", "ctl00$ContentPlaceHolder1$btnSearch" }, { "txtSearch", text } });
-		}
-
-		// Site.Post sends the form url-encoded; an upload needs multipart, through the same signed-in client.
-		private static string PostWithFile(Site site, Dictionary<string, string> values, string fileName, string text)
-		{
-			HttpClient client = (HttpClient)typeof(Site).GetField("client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(site);
-			Dictionary<string, string> fields = site.Fields();
-			foreach (KeyValuePair<string, string> v in values)
-				fields["ctl00$ContentPlaceHolder1$" + v.Key] = v.Value;
-			MultipartFormDataContent form = new MultipartFormDataContent();
-			foreach (KeyValuePair<string, string> f in fields)
-				form.Add(new StringContent(f.Value), "\"" + f.Key + "\"");
-			form.Add(new ByteArrayContent(Encoding.UTF8.GetBytes(text)), "\"ctl00$ContentPlaceHolder1$FileUpload1\"", "\"" + fileName + "\"");
-			return client.PostAsync(site.Address, form).Result.Content.ReadAsStringAsync().Result;
 		}
 
 		[Fact]
@@ -86,7 +69,7 @@ namespace GARROVO.Tests
 			Site site = Site.Admin();
 			string name = Unique("AT"), file = name + ".txt";
 			site.Get("/MemberPages/AutoAttachmentMasterAdd.aspx");
-			PostWithFile(site, new Dictionary<string, string> { { "txtName", name }, { "btnSave", "Save" } }, file, "first");
+			site.PostFile(new Dictionary<string, string> { { "txtName", name }, { "btnSave", "Save" } }, "FileUpload1", file, Encoding.UTF8.GetBytes("first"));
 			long srNo = Convert.ToInt64(Site.Scalar("SELECT SrNo FROM AutoAttachmentMaster WHERE Name = @n", "@n", name));
 			Assert.Equal("first", site.Get("/Attachments/" + file));
 
@@ -97,7 +80,7 @@ namespace GARROVO.Tests
 			site.Post(new Dictionary<string, string> { { "txtName", name + "-B" }, { "btnSave", "Save" } });
 			Assert.Equal(file, Site.Scalar("SELECT FilePath FROM AutoAttachmentMaster WHERE SrNo = @s AND Name = @n", "@s", srNo, "@n", name + "-B"));
 			site.Get("/MemberPages/AutoAttachmentMasterEdit.aspx?SrNo=" + srNo);
-			PostWithFile(site, new Dictionary<string, string> { { "btnSave", "Save" } }, name + "-2.txt", "second");
+			site.PostFile(new Dictionary<string, string> { { "btnSave", "Save" } }, "FileUpload1", name + "-2.txt", Encoding.UTF8.GetBytes("second"));
 			Assert.Equal(name + "-2.txt", Site.Scalar("SELECT FilePath FROM AutoAttachmentMaster WHERE SrNo = @s", "@s", srNo));
 			Assert.Equal("second", site.Get("/Attachments/" + name + "-2.txt"));
 

@@ -83,22 +83,45 @@ namespace GARROVO.Tests
 			return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : null;
 		}
 
-		/// <summary>Posts the page's form back with the given values; a key names a control by its id (the end of its field name).</summary>
-		public string Post(Dictionary<string, string> values)
+		/// <summary>The page's form fields with the given values; a key names a control by its id (the end of its field name).</summary>
+		private Dictionary<string, string> FormWith(Dictionary<string, string> values)
 		{
 			Dictionary<string, string> fields = Fields();
 			foreach (KeyValuePair<string, string> v in values)
-			{
-				string key = v.Key;
-				foreach (string name in fields.Keys)
-					if (name == v.Key || name.EndsWith("$" + v.Key))
-						key = name;
-				if (key == v.Key && !key.Contains("$") && Html.Contains("$ContentPlaceHolder1$" + v.Key + "\""))
-					key = "ctl00$ContentPlaceHolder1$" + v.Key;
-				fields[key] = v.Value;
-			}
-			string action = Attr(Regex.Match(Html, "<form[^>]*>").Value, "action");
-			Read(client.PostAsync(new Uri(Address, action), new FormUrlEncodedContent(fields)).Result);
+				fields[FieldName(fields, v.Key)] = v.Value;
+			return fields;
+		}
+
+		private string FieldName(Dictionary<string, string> fields, string id)
+		{
+			foreach (string name in fields.Keys)
+				if (name == id || name.EndsWith("$" + id))
+					return name;
+			if (!id.Contains("$") && Html.Contains("$ContentPlaceHolder1$" + id + "\""))
+				return "ctl00$ContentPlaceHolder1$" + id;
+			return id;
+		}
+
+		private Uri FormAction()
+		{
+			return new Uri(Address, Attr(Regex.Match(Html, "<form[^>]*>").Value, "action"));
+		}
+
+		/// <summary>Posts the page's form back with the given values.</summary>
+		public string Post(Dictionary<string, string> values)
+		{
+			Read(client.PostAsync(FormAction(), new FormUrlEncodedContent(FormWith(values))).Result);
+			return Html;
+		}
+
+		/// <summary>Posts the page's form back as multipart, with a file in the upload control fileId.</summary>
+		public string PostFile(Dictionary<string, string> values, string fileId, string fileName, byte[] content)
+		{
+			MultipartFormDataContent form = new MultipartFormDataContent();
+			foreach (KeyValuePair<string, string> f in FormWith(values))
+				form.Add(new StringContent(f.Value), "\"" + f.Key + "\"");
+			form.Add(new ByteArrayContent(content), "\"" + FieldName(new Dictionary<string, string>(), fileId) + "\"", "\"" + fileName + "\"");
+			Read(client.PostAsync(FormAction(), form).Result);
 			return Html;
 		}
 

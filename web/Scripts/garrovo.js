@@ -98,6 +98,9 @@
 	window.ShowMessage = ShowMessage;
 	window.ShowError = ShowError;
 	window.Garrovo = { call: call, rows: rows, grid: grid, suggest: suggest };
-	/* The add and edit pages close their fancybox popup after a save; opened as pages, they go back to where they came from. */
-	if (!window.$) { window.$ = { fancybox: { close: function () { if (document.referrer) { location.href = document.referrer; } } } }; }
+	/* The add and edit pages close their fancybox popup after a save; opened as pages, they go back to the page they
+	   were opened from (kept across their own postbacks). */
+	var back = 'back:' + location.pathname;
+	if (document.referrer && document.referrer.split('?')[0] !== location.href.split('?')[0]) { sessionStorage.setItem(back, document.referrer); }
+	if (!window.$) { window.$ = { fancybox: { close: function () { var to = sessionStorage.getItem(back); if (to) { location.href = to; } } } }; }
 })();
