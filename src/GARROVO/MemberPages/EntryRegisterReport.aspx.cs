@@ -18,7 +18,7 @@ using System.Web.Services;
 
 namespace GARROVO.MemberPages
 {
-    public partial class EntryRegisterReport : GARROVO.MyControls.PageBase
+    public partial class EntryRegisterReport : MyControls.PageBase
     {
         DataSet ds;
         protected void Page_Load(object sender, EventArgs e)

@@ -16,7 +16,7 @@ using System.Web.Services;
 
 namespace GARROVO.MemberPages
 {
-    public partial class IIRTC : GARROVO.MyControls.PageBase
+    public partial class IIRTC : MyControls.PageBase
     {
         DataSet ds;
         protected void Page_Load(object sender, EventArgs e)

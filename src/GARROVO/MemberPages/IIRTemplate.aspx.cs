@@ -17,7 +17,7 @@ using System.Web.Services;
 
 namespace GARROVO.MemberPages
 {
-    public partial class IIRTemplate : GARROVO.MyControls.PageBase
+    public partial class IIRTemplate : MyControls.PageBase
     {
         DataSet ds;
         protected void Page_Load(object sender, EventArgs e)

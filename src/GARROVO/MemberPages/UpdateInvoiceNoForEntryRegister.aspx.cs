@@ -15,7 +15,7 @@ using Newtonsoft.Json;
 
 namespace GARROVO.MemberPages
 {
-    public partial class UpdateInvoiceNoForEntryRegister : GARROVO.MyControls.PageBase
+    public partial class UpdateInvoiceNoForEntryRegister : MyControls.PageBase
     {
         DataSet ds;
         protected void Page_Load(object sender, EventArgs e)

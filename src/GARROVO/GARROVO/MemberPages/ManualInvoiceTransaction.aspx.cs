@@ -11,8 +11,8 @@ namespace GARROVO.MemberPages {
     using System.Web.UI.WebControls.WebParts;
     using LibCommon;
     using DataProviders;
-    using GARROVO;
-    using GARROVO.MyControls;
+    using global::GARROVO;
+    using global::GARROVO.MyControls;
     using System.IO;
     using Ionic.Zip;
     using System.Net.Mail;

@@ -11,7 +11,7 @@ using Westwind.Web;
 
 namespace GARROVO.MemberPages
 {
-    public partial class IIRTCReport : GARROVO.MyControls.PageBase
+    public partial class IIRTCReport : MyControls.PageBase
     {
 
         DataSet ds;

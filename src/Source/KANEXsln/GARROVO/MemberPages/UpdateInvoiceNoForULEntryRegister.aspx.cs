@@ -12,7 +12,7 @@ using Newtonsoft.Json.Linq;
 
 namespace GARROVO.MemberPages
 {
-    public partial class UpdateInvoiceNoForULEntryRegister : GARROVO.MyControls.PageBase
+    public partial class UpdateInvoiceNoForULEntryRegister : MyControls.PageBase
     {
         protected void Page_Load(object sender, EventArgs e)
         {
