@@ -649,7 +649,7 @@ namespace DataProviders
                 SqlDatabase mDb = new SqlDatabase(dbConnectionString);
                 DbCommand cmd = mDb.GetSqlStringCommand("select count(HardPunch_CCOENo) from EntryRegister where HardPunch_CCOENo=@CurrHardpunch");
                 mDb.AddInParameter(cmd, "@CurrHardpunch", DbType.String, (object)CurrHardpunch ?? string.Empty);
-                int cnt=(int)mDb.ExecuteScalar(cmd);
+                int cnt=Convert.ToInt32(mDb.ExecuteScalar(cmd));
                 Ret.ResultObj= cnt.ToString();
             }
             catch (Exception ex)

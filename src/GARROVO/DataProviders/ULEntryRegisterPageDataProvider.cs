@@ -168,7 +168,7 @@ namespace DataProviders
                 DbCommand dbCommand;
                 dbCommand = database.GetSqlStringCommand(@"select count(HardPunch_CCOENo) from ULEntryRegister where HardPunch_CCOENo=@CurrHardpunch");
                 database.AddInParameter(dbCommand, "@CurrHardpunch", DbType.String, CurrHardpunch);
-                int countt = (int)database.ExecuteScalar(dbCommand);
+                int countt = Convert.ToInt32(database.ExecuteScalar(dbCommand));
                 lbRes.ResultObj = countt.ToString();
             }
             catch (Exception ex)
