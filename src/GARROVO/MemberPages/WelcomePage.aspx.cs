@@ -28,7 +28,7 @@ namespace GARROVO.MemberPages
                 if (!objRes.HasError)
                 {
                     ds = objRes.ResultDS;
-                    sData = JsonConvert.SerializeObject(ds);
+                    sData = Convert.ToString(objRes.ResultObj);
                 }
                 else throw (objRes.ErrorException);
             }
