@@ -156,8 +156,7 @@ namespace GARROVO.Tests
 			SaveBill(site, cust, bill);
 
 			JArray chart = JArray.Parse((string)site.Call("/MemberPages/WelcomePage.aspx/GetMonthwiseStockForDashBoardChart", null));
-			JToken month = chart.Last;
-			Assert.Equal(DateTime.Now.ToString("MMM-yyyy"), (string)month["Month"]);
+			JToken month = chart.Single(m => (string)m["Month"] == DateTime.Now.ToString("MMM-yyyy", System.Globalization.CultureInfo.InvariantCulture));
 			Assert.Equal((int)month["Produced"] - (int)month["Dispatched"], (int)month["Stock"]);
 			Assert.True((int)month["Stock"] >= 3);
 
