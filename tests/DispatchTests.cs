@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
-using System.Reflection;
 using System.Text;
 using ClosedXML.Excel;
 using Newtonsoft.Json.Linq;
@@ -19,11 +17,6 @@ namespace GARROVO.Tests
 		private static string Unique(string prefix)
 		{
 			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-		}
-
-		private static HttpClient Client(Site site)
-		{
-			return (HttpClient)typeof(Site).GetField("client", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(site);
 		}
 
 		// A customer with the given mail addresses, an item, and pieces entered today: invoiced on bill (invoiced) and not (inStock).
@@ -44,20 +37,16 @@ namespace GARROVO.Tests
 
 		private static IXLWorksheet Sheet(Site site, JToken url, string sheet)
 		{
-			byte[] data = Client(site).GetByteArrayAsync("/MemberPages/" + (string)url).Result;
+			byte[] data = site.Download((string)url);
 			return new XLWorkbook(new MemoryStream(data)).Worksheet(sheet);
 		}
 
 		private static string PostFiles(Site site, string target, params string[] names)
 		{
-			Dictionary<string, string> fields = site.Fields();
-			fields["__EVENTTARGET"] = target;
-			MultipartFormDataContent form = new MultipartFormDataContent();
-			foreach (KeyValuePair<string, string> f in fields)
-				form.Add(new StringContent(f.Value), "\"" + f.Key + "\"");
+			Dictionary<string, byte[]> files = new Dictionary<string, byte[]>();
 			foreach (string name in names)
-				form.Add(new ByteArrayContent(Encoding.UTF8.GetBytes("content of " + name)), "\"ctl00$ContentPlaceHolder1$DocFile\"", "\"" + name + "\"");
-			return Client(site).PostAsync(site.Address, form).Result.Content.ReadAsStringAsync().Result;
+				files[name] = Encoding.UTF8.GetBytes("content of " + name);
+			return site.PostFile(new Dictionary<string, string> { { "__EVENTTARGET", target } }, "DocFile", files);
 		}
 
 		[Fact]

@@ -55,11 +55,10 @@ namespace GARROVO.Tests
 			return JArray.Parse(Field(site, "hdDSData"));
 		}
 
-		private static IXLWorksheet Workbook(string url)
+		private static IXLWorksheet Workbook(Site site, string url)
 		{
-			string root = Path.GetDirectoryName(Path.GetDirectoryName(Environment.GetEnvironmentVariable("GARROVO_MAIL")));
 			Assert.StartsWith("../ExcelReports/", url);
-			return new XLWorkbook(Path.Combine(root, "web", "ExcelReports", url.Substring("../ExcelReports/".Length))).Worksheet(1);
+			return new XLWorkbook(new MemoryStream(site.Download(url))).Worksheet(1);
 		}
 
 		private static string Text(IXLWorksheet ws)
@@ -130,7 +129,7 @@ namespace GARROVO.Tests
 
 			string url = (string)site.Call("/MemberPages/EntryRegisterReport.aspx/PrintEntryRegister", new { FromDate = Today, ToDate = Today, CustCode = cust, ItemCode = item,
 				BarCodeFrom = "", BarCodeTo = "", HardPunchNoPrefix = "", BatchNoPrefix = "", SoNo = "", Flag = "N", SubTitle = "", UUID = item, RptExt = ".xlsx" });
-			IXLWorksheet ws = Workbook(url);
+			IXLWorksheet ws = Workbook(site, url);
 			Assert.Equal("Entry Register Report period from " + Today + " to " + Today, ws.Cell(1, 2).GetString());
 			Assert.Equal(item + "-00001", ws.Cell(3, 12).GetString());
 			Assert.Equal(item + "-00002", ws.Cell(4, 12).GetString());
@@ -146,12 +145,12 @@ namespace GARROVO.Tests
 			PostBack(site, "btnSearch", new Dictionary<string, string> { { "txtItemCode", item }, { "txtFlag", "Box BarCode" } });
 			Assert.Equal(2, JArray.Parse(Field(site, "hdbinddata2")).Count);
 
-			IXLWorksheet pieces = Workbook((string)site.Call("/MemberPages/ExcelExportBarcode.aspx/PrintEntryRegister", new { FromDate = Today, ToDate = Today, ItemCode = item,
+			IXLWorksheet pieces = Workbook(site, (string)site.Call("/MemberPages/ExcelExportBarcode.aspx/PrintEntryRegister", new { FromDate = Today, ToDate = Today, ItemCode = item,
 				CustCode = "", BarCodeFrom = "", BarCodeTo = "", SoNo = "", FlagData = "Dispetch Barcode", UUID = item, ItemType = "" }));
 			Assert.Equal(new[] { item + "-00001", item + "-00002", item + "-00003" }, new[] { 2, 3, 4 }.Select(r => pieces.Cell(r, 1).GetString()));
 			Assert.DoesNotContain("Name " + cust, Text(pieces));
 
-			IXLWorksheet boxes = Workbook((string)site.Call("/MemberPages/ExcelExportBarcode.aspx/PrintEntryRegister", new { FromDate = Today, ToDate = Today, ItemCode = item,
+			IXLWorksheet boxes = Workbook(site, (string)site.Call("/MemberPages/ExcelExportBarcode.aspx/PrintEntryRegister", new { FromDate = Today, ToDate = Today, ItemCode = item,
 				CustCode = "", BarCodeFrom = "", BarCodeTo = "", SoNo = "", FlagData = "Box BarCode", UUID = item, ItemType = "" }));
 			Assert.Equal(item + "-00001|" + item + "-00002", boxes.Cell(2, 6).GetString() + "|" + boxes.Cell(2, 7).GetString());
 			Assert.Equal(item + "-00003", boxes.Cell(3, 6).GetString());
@@ -231,7 +230,7 @@ namespace GARROVO.Tests
 			PostBack(site, "btnSearch", new Dictionary<string, string> { { "txtItemCode", item } });
 			Assert.Equal(2, JArray.Parse(Field(site, "hdbinddata")).Count);
 
-			IXLWorksheet ws = Workbook((string)site.Call("/MemberPages/" + page + ".aspx/PrintEntryRegister", new { FromDate = Today, ToDate = Today, CustCode = "", ItemCode = item,
+			IXLWorksheet ws = Workbook(site, (string)site.Call("/MemberPages/" + page + ".aspx/PrintEntryRegister", new { FromDate = Today, ToDate = Today, CustCode = "", ItemCode = item,
 				SrNoFrom = "", SrNoTo = "", HardPunchNoPrefix = "", BatchNoPrefix = "", SoNo = "", Flag = "N", SubTitle = "", UUID = item, RptExt = ".xlsx" }));
 			Assert.Equal("UL Entry Register Report for the period from " + Today + " to " + Today, ws.Cell(1, 1).GetString());
 			Assert.Equal(item, ws.Cell(3, 4).GetString());

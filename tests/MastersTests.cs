@@ -69,7 +69,7 @@ namespace GARROVO.Tests
 			Site site = Site.Admin();
 			string name = Unique("AT"), file = name + ".txt";
 			site.Get("/MemberPages/AutoAttachmentMasterAdd.aspx");
-			site.PostFile(new Dictionary<string, string> { { "txtName", name }, { "btnSave", "Save" } }, "FileUpload1", file, Encoding.UTF8.GetBytes("first"));
+			site.PostFile(new Dictionary<string, string> { { "txtName", name }, { "btnSave", "Save" } }, "FileUpload1", new Dictionary<string, byte[]> { { file, Encoding.UTF8.GetBytes("first") } });
 			long srNo = Convert.ToInt64(Site.Scalar("SELECT SrNo FROM AutoAttachmentMaster WHERE Name = @n", "@n", name));
 			Assert.Equal("first", site.Get("/Attachments/" + file));
 
@@ -80,7 +80,7 @@ namespace GARROVO.Tests
 			site.Post(new Dictionary<string, string> { { "txtName", name + "-B" }, { "btnSave", "Save" } });
 			Assert.Equal(file, Site.Scalar("SELECT FilePath FROM AutoAttachmentMaster WHERE SrNo = @s AND Name = @n", "@s", srNo, "@n", name + "-B"));
 			site.Get("/MemberPages/AutoAttachmentMasterEdit.aspx?SrNo=" + srNo);
-			site.PostFile(new Dictionary<string, string> { { "btnSave", "Save" } }, "FileUpload1", name + "-2.txt", Encoding.UTF8.GetBytes("second"));
+			site.PostFile(new Dictionary<string, string> { { "btnSave", "Save" } }, "FileUpload1", new Dictionary<string, byte[]> { { name + "-2.txt", Encoding.UTF8.GetBytes("second") } });
 			Assert.Equal(name + "-2.txt", Site.Scalar("SELECT FilePath FROM AutoAttachmentMaster WHERE SrNo = @s", "@s", srNo));
 			Assert.Equal("second", site.Get("/Attachments/" + name + "-2.txt"));
 

@@ -7,6 +7,7 @@ using System.Text.RegularExpressions;
 using System.Web;
 using MySqlConnector;
 using Newtonsoft.Json.Linq;
+using Xunit;
 
 namespace GARROVO.Tests
 {
@@ -114,15 +115,24 @@ namespace GARROVO.Tests
 			return Html;
 		}
 
-		/// <summary>Posts the page's form back as multipart, with a file in the upload control fileId.</summary>
-		public string PostFile(Dictionary<string, string> values, string fileId, string fileName, byte[] content)
+		/// <summary>Posts the page's form back as multipart, with files (name, content) in the upload control fileId.</summary>
+		public string PostFile(Dictionary<string, string> values, string fileId, Dictionary<string, byte[]> files)
 		{
 			MultipartFormDataContent form = new MultipartFormDataContent();
 			foreach (KeyValuePair<string, string> f in FormWith(values))
 				form.Add(new StringContent(f.Value), "\"" + f.Key + "\"");
-			form.Add(new ByteArrayContent(content), "\"" + FieldName(new Dictionary<string, string>(), fileId) + "\"", "\"" + fileName + "\"");
+			foreach (KeyValuePair<string, byte[]> file in files)
+				form.Add(new ByteArrayContent(file.Value), "\"" + FieldName(new Dictionary<string, string>(), fileId) + "\"", "\"" + file.Key + "\"");
 			Read(client.PostAsync(FormAction(), form).Result);
 			return Html;
+		}
+
+		/// <summary>A file the site serves, by a URL as a page returned it (relative to the page).</summary>
+		public byte[] Download(string url)
+		{
+			HttpResponseMessage response = client.GetAsync(new Uri(Address, url)).Result;
+			Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+			return response.Content.ReadAsByteArrayAsync().Result;
 		}
 
 		/// <summary>Calls a page method or web service method with JSON and answers its "d".</summary>
