@@ -262,7 +262,7 @@ BEGIN
 	FROM IIRTCDetail d WHERE d.BatchNo = BatchNo AND d.WareHouseID = WareHouseID ORDER BY d.SeqNo, d.SrNo;
 END //
 
--- HLD report of a certified batch: header, and one row per cylinder of the batch that carries the TC number.
+-- HLD report of a certified batch: header, and one row per cylinder of the batch that carries the TC number; those rows are marked as reported.
 CREATE PROCEDURE Usp_GetHLDDetailReport(IN BatchNo VARCHAR(50), IN ItemCode VARCHAR(50), IN WareHouseID VARCHAR(50))
 BEGIN
 	SELECT CONCAT(IFNULL(im.HLDPrefix, ''), c.TCNo) AS TCNo, c.ItemCode, DATE_FORMAT(c.InspDate, '%d-%m-%Y') AS `Date`, im.ItemDesc, c.BatchNo,
@@ -271,9 +271,10 @@ BEGIN
 	WHERE c.BatchNo = BatchNo AND c.ItemCode = ItemCode AND c.WareHouseID = WareHouseID;
 	SELECT ROW_NUMBER() OVER (ORDER BY e.RowSrNo, e.BarCode) AS SrNo, e.BarCode, e.HardPunch_CCOENo, 'OK' AS Result
 	FROM EntryRegister e WHERE e.BatchNo = BatchNo AND e.ItemCode = ItemCode AND e.WareHouseID = WareHouseID AND IFNULL(e.TCNo, '') <> '';
+	UPDATE EntryRegister e SET e.ISHLDGenrate = 'Y' WHERE e.BatchNo = BatchNo AND e.ItemCode = ItemCode AND e.WareHouseID = WareHouseID AND IFNULL(e.TCNo, '') <> '';
 END //
 
--- HPT report of a certified batch: header (with the burst test's cylinder), and one row per cylinder.
+-- HPT report of a certified batch: header (with the burst test's cylinder), and one row per cylinder; those rows are marked as reported.
 CREATE PROCEDURE Usp_GetHPTDetailReport(IN BatchNo VARCHAR(50), IN ItemCode VARCHAR(50), IN WareHouseID VARCHAR(50))
 BEGIN
 	SELECT CONCAT(IFNULL(im.HPTPrefix, ''), c.TCNo) AS TCNo, c.ItemCode, DATE_FORMAT(c.InspDate, '%d-%m-%Y') AS `Date`, im.ItemDesc, c.BatchNo,
@@ -283,6 +284,7 @@ BEGIN
 	WHERE c.BatchNo = BatchNo AND c.ItemCode = ItemCode AND c.WareHouseID = WareHouseID;
 	SELECT ROW_NUMBER() OVER (ORDER BY e.RowSrNo, e.BarCode) AS SrNo, e.BarCode, e.HardPunch_CCOENo, 'OK' AS Result
 	FROM EntryRegister e WHERE e.BatchNo = BatchNo AND e.ItemCode = ItemCode AND e.WareHouseID = WareHouseID AND IFNULL(e.TCNo, '') <> '';
+	UPDATE EntryRegister e SET e.ISHPTGenrate = 'Y' WHERE e.BatchNo = BatchNo AND e.ItemCode = ItemCode AND e.WareHouseID = WareHouseID AND IFNULL(e.TCNo, '') <> '';
 END //
 
 -- Drops the batch's saved certificate rows (the next search takes the item's template again) and recounts its cylinders.

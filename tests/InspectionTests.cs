@@ -165,6 +165,7 @@ namespace GARROVO.Tests
 				string url = (string)site.Call("/MemberPages/" + kind + "Genrate.aspx/Print" + kind + "PDFReport", new { BatchNo = batch, ExportType = ".pdf" });
 				Assert.Equal("../" + kind + "Report/" + batch + "_" + kind + ".pdf", url);
 				Assert.Contains(batch + "-2", site.Get(url.Substring(2)));
+				Assert.Equal(2L, Convert.ToInt64(Site.Scalar("SELECT COUNT(*) FROM EntryRegister WHERE BatchNo = @b AND IS" + kind + "Genrate = 'Y'", "@b", batch)));
 			}
 		}
 
@@ -183,7 +184,9 @@ namespace GARROVO.Tests
 		public void PortablePreDispatchInspectionsAreSearchedPrintedAndDeleted()
 		{
 			string client = Unique("Client ");
-			long srNo = Convert.ToInt64(Site.Scalar("INSERT INTO PreDisIns_Portable (PDIDATE, PDINO, CLIENTNAME, SONO, ITEMCODE, QUANTITY, BATCHNO, WareHouseID) VALUES (CURDATE(), 'PDI/P/77', @c, 'SO1', 'IT', '5', 'B1', 'WH01') RETURNING SrNo", "@c", client));
+			// PrintReport keeps a PDF once made, and the files outlive a fresh database: a number of its own.
+			long srNo = new Random().Next(1000000, int.MaxValue);
+			Site.Scalar("INSERT INTO PreDisIns_Portable (SrNo, PDIDATE, PDINO, CLIENTNAME, SONO, ITEMCODE, QUANTITY, BATCHNO, WareHouseID) VALUES (@s, CURDATE(), 'PDI/P/77', @c, 'SO1', 'IT', '5', 'B1', 'WH01')", "@s", srNo, "@c", client);
 			Site.Scalar("INSERT INTO PreDisChk_Portable (PDISrNo, SEQNO, GROUPNAME, CHECKPOINT, SPECIFICATION, OBSERVATION) VALUES (@s, 1, 'Visual', 'Paint', 'No rust', 'Fine finish')", "@s", srNo);
 			Site site = Site.Admin();
 			site.Get("/MemberPages/RptPreDispatchInspectionPortableList.aspx");
