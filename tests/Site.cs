@@ -9,6 +9,9 @@ using MySqlConnector;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
+// The tests share one running site and its database (and some pages write fixed file names): they run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace GARROVO.Tests
 {
 	/// <summary>A browser's session with the running site: pages, their forms posted back, page methods and web services.</summary>
