@@ -235,7 +235,7 @@ namespace GARROVO.MemberPages {
                     if (FileRow != null) {
                         FilePath = FileRow["FilePath"].ToString();
                     }
-                    this.ds.Tables["InvoiceTransaction"].Rows.RemoveAt(e.RowIndex);
+                    this.ds.Tables["InvoiceTransaction"].Rows.Remove(FileRow);
                     //Json to DataTable For Storing into Database
                     string Jsonstring;
                     StringWriter sw = new StringWriter();
@@ -298,8 +298,8 @@ namespace GARROVO.MemberPages {
                         zip.AlternateEncodingUsage = ZipOption.AsNecessary;
                         zip.AddDirectoryByName("Files");
 
-                        foreach (GridViewRow Doc in DocsFilesGrd.Rows) {
-                            string FilePath = (Doc.FindControl("lblFilePath") as Label).Text;
+                        foreach (DataRow Doc in this.ds.Tables["InvoiceTransaction"].Rows) {
+                            string FilePath = Doc["FilePath"].ToString();
                             zip.AddFile(Server.MapPath(FilePath), "Files");
                         }
                         Response.Clear();
@@ -340,8 +340,8 @@ namespace GARROVO.MemberPages {
                         zip.AlternateEncodingUsage = ZipOption.AsNecessary;
                         zip.AddDirectoryByName("Files");
 
-                        foreach (GridViewRow Doc in DocsFilesGrd.Rows) {
-                            string FilePath = (Doc.FindControl("lblFilePath") as Label).Text;
+                        foreach (DataRow Doc in this.ds.Tables["InvoiceTransaction"].Rows) {
+                            string FilePath = Doc["FilePath"].ToString();
                             zip.AddFile(Server.MapPath(FilePath), "Files");
                         }
                         zipName = string.Format("InvoiceFiles_{0}.zip", this.txtInvoiceNo.Text.Replace("/", "_").Replace("%", "_") + "_" + this.txtClinet.Text.Replace("/", "_").Replace("%", "_").Replace(",", "_") + "_" + this.txtSONo.Text.Replace("/", "_").Replace("%", "_").Replace(",", "_") + "_" + this.txtPONo.Text.Replace("/", "_").Replace("%", "_").Replace("-", "_") + "_" + System.DateTime.Now.ToString("dd-MM-yyyy"));
