@@ -34,7 +34,7 @@
 			<asp:BoundField DataField="ID" HeaderText="ID" />
 			<asp:BoundField DataField="FileName" HeaderText="File name" />
 			<asp:TemplateField HeaderText="File">
-				<ItemTemplate><asp:Label ID="lblFilePath" runat="server" Text='<%# Eval("FilePath") %>' /> <a href='<%# ResolveUrl(Eval("FilePath").ToString()) %>'>Open</a></ItemTemplate>
+				<ItemTemplate><a href='<%# ResolveUrl(Eval("FilePath").ToString()) %>'><%# Eval("FilePath") %></a></ItemTemplate>
 			</asp:TemplateField>
 			<asp:CommandField ShowDeleteButton="true" />
 		</Columns>
