@@ -110,14 +110,12 @@ namespace GARROVO.Tests
 			Assert.Contains("Email Sent Successfully...!", site.Html);
 			Assert.Equal("Y", Site.Scalar("SELECT EmailStatus FROM PackingListDispatchRegister WHERE BillNo = @b", "@b", bill));
 
-			string mail = Directory.GetFiles(Environment.GetEnvironmentVariable("GARROVO_MAIL"), "*.eml").Select(File.ReadAllText)
-				.Single(m => m.Contains("Subject: Packing list of bill no. " + bill));
+			string mail = Site.Mail("Subject: Packing list of bill no. " + bill);
 			Assert.Contains("buyer@" + cust.ToLower() + ".test", mail);
 			Assert.Contains("filename=invoice.txt", mail);
 			Assert.Contains("filename=lr-copy.txt", mail);
 			Assert.Contains("filename=PackingList_" + cust + "_" + bill + ".pdf", mail);
-			string pdf = Path.Combine(Path.GetDirectoryName(Environment.GetEnvironmentVariable("GARROVO_MAIL")), "..", "web", "PackingDispatchRegisterDocument", cust + "_" + bill, "PackingList_" + cust + "_" + bill + ".pdf");
-			string text = Encoding.ASCII.GetString(File.ReadAllBytes(pdf));
+			string text = Encoding.ASCII.GetString(site.Download("/PackingDispatchRegisterDocument/" + cust + "_" + bill + "/PackingList_" + cust + "_" + bill + ".pdf"));
 			Assert.Contains("Customer " + cust, text);
 			Assert.Contains(item, text);
 		}

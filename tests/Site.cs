@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text;
@@ -46,18 +48,26 @@ namespace GARROVO.Tests
 			return this;
 		}
 
-		private void Read(HttpResponseMessage response)
+		/// <summary>The body of the last answer; an answer that is not a page (a file) leaves Html and Address on the page.</summary>
+		public byte[] Body { get; private set; }
+
+		private string Read(HttpResponseMessage response)
 		{
-			Html = response.Content.ReadAsStringAsync().Result;
-			Address = response.RequestMessage.RequestUri;
+			Body = response.Content.ReadAsByteArrayAsync().Result;
+			string text = Encoding.UTF8.GetString(Body);
 			if (response.StatusCode != HttpStatusCode.OK)
-				throw new Exception((int)response.StatusCode + " " + Address + ": " + Regex.Replace(Html, "<[^>]+>", " "));
+				throw new Exception((int)response.StatusCode + " " + response.RequestMessage.RequestUri + ": " + Regex.Replace(text, "<[^>]+>", " "));
+			if (response.Content.Headers.ContentType == null || response.Content.Headers.ContentType.MediaType == "text/html")
+			{
+				Html = text;
+				Address = response.RequestMessage.RequestUri;
+			}
+			return text;
 		}
 
 		public string Get(string path)
 		{
-			Read(client.GetAsync(path).Result);
-			return Html;
+			return Read(client.GetAsync(path).Result);
 		}
 
 		/// <summary>The form's fields as the page rendered them; a field's name ends with the control's id.</summary>
@@ -130,10 +140,16 @@ namespace GARROVO.Tests
 			return Html;
 		}
 
-		/// <summary>A file the site serves, by a URL as a page returned it (relative to the page).</summary>
+		/// <summary>Asks for a URL as a page gave it (relative to the page), without following the session onto it.</summary>
+		public HttpResponseMessage Fetch(string url)
+		{
+			return client.GetAsync(new Uri(Address, url)).Result;
+		}
+
+		/// <summary>A file the site serves, by a URL as a page returned it.</summary>
 		public byte[] Download(string url)
 		{
-			HttpResponseMessage response = client.GetAsync(new Uri(Address, url)).Result;
+			HttpResponseMessage response = Fetch(url);
 			Assert.Equal(HttpStatusCode.OK, response.StatusCode);
 			return response.Content.ReadAsByteArrayAsync().Result;
 		}
@@ -146,6 +162,12 @@ namespace GARROVO.Tests
 			if (response.StatusCode != HttpStatusCode.OK)
 				throw new Exception((int)response.StatusCode + " " + path + ": " + body);
 			return JObject.Parse(body)["d"];
+		}
+
+		/// <summary>The one message the SMTP stand-in stored that contains the text.</summary>
+		public static string Mail(string containing)
+		{
+			return Directory.GetFiles(Environment.GetEnvironmentVariable("GARROVO_MAIL"), "*.eml").Select(File.ReadAllText).Single(m => m.Contains(containing));
 		}
 
 		public static object Scalar(string sql, params object[] nameValues)

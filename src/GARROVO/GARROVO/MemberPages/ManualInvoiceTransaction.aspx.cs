@@ -235,7 +235,7 @@ namespace GARROVO.MemberPages {
                     if (FileRow != null) {
                         FilePath = FileRow["FilePath"].ToString();
                     }
-                    this.ds.Tables["InvoiceTransaction"].Rows.RemoveAt(e.RowIndex);
+                    this.ds.Tables["InvoiceTransaction"].Rows.Remove(FileRow);
                     //Json to DataTable For Storing into Database
                     string Jsonstring;
                     StringWriter sw = new StringWriter();
