@@ -106,7 +106,8 @@ case "${1:-}" in
 	reset) stop; rm -rf "$DATA";;
 	test)
 		install; build; stop; rm -rf "$DATA"; start_db; start_web
-		rc=0; dotnet test "$ROOT/tests/GARROVO.Tests.csproj" -nologo || rc=$?
+		rc=0; dotnet test "$ROOT/tests/GARROVO.Tests.csproj" -nologo 2>&1 | tee "$DATA/test.log" || rc=$?
+		sed -nE 's/.*Failed: +([0-9]+), Passed: +([0-9]+), Skipped: +([0-9]+).*/\2 passed, \1 failed, \3 skipped/p' "$DATA/test.log"
 		stop; exit $rc;;
 	*) echo "usage: $0 start|stop|reset|test"; exit 2;;
 esac
