@@ -11,7 +11,7 @@ namespace GARROVO.Tests
 	{
 		private static string Unique(string prefix)
 		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
+			return Site.Unique(prefix).ToLower();
 		}
 
 		/// <summary>The field name of the role's box in the page's ChkRole list.</summary>

@@ -14,11 +14,6 @@ namespace GARROVO.Tests
 		private static readonly string From = "01-" + DateTime.Now.ToString("MM-yyyy");
 		private static readonly string To = DateTime.Now.ToString("dd-MM-yyyy");
 
-		private static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-		}
-
 		// A customer with the given mail addresses, an item, and pieces entered today: invoiced on bill (invoiced) and not (inStock).
 		private static void Bill(string cust, string email, string item, string bill, int invoiced, int inStock)
 		{
@@ -52,7 +47,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void PackingListOfABillIsLoadedEditedAndSaved()
 		{
-			string cust = Unique("C"), item = Unique("I"), bill = Unique("B");
+			string cust = Site.Unique("C"), item = Site.Unique("I"), bill = Site.Unique("B");
 			Bill(cust, "", item, bill, 3, 1);
 			Site site = Site.Admin();
 			site.Get("/MemberPages/PackingListDispatchRegisterAddEdit.aspx?CustCode=" + cust + "&BillNo=" + bill);
@@ -77,7 +72,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void DetailsReportSearchesAndWritesItsExcel()
 		{
-			string cust = Unique("C"), item = Unique("I"), bill = Unique("B");
+			string cust = Site.Unique("C"), item = Site.Unique("I"), bill = Site.Unique("B");
 			Bill(cust, "", item, bill, 2, 0);
 			Site site = Site.Admin();
 			SaveBill(site, cust, bill);
@@ -98,7 +93,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void UploadedFilesAndThePackingListPdfAreMailedToTheCustomer()
 		{
-			string cust = Unique("C"), item = Unique("I"), bill = Unique("B");
+			string cust = Site.Unique("C"), item = Site.Unique("I"), bill = Site.Unique("B");
 			Bill(cust, "stores@" + cust.ToLower() + ".test, buyer@" + cust.ToLower() + ".test", item, bill, 2, 0);
 			Site site = Site.Admin();
 			SaveBill(site, cust, bill);
@@ -123,7 +118,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void MailWithoutAddressOrUploadWithoutFileIsRefused()
 		{
-			string cust = Unique("C"), item = Unique("I"), bill = Unique("B");
+			string cust = Site.Unique("C"), item = Site.Unique("I"), bill = Site.Unique("B");
 			Bill(cust, "", item, bill, 1, 0);
 			Site site = Site.Admin();
 			SaveBill(site, cust, bill);
@@ -137,7 +132,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void WelcomePageMethodsAnswerFromTheDatabase()
 		{
-			string cust = Unique("C"), item = Unique("I"), bill = Unique("B");
+			string cust = Site.Unique("C"), item = Site.Unique("I"), bill = Site.Unique("B");
 			Bill(cust, "", item, bill, 2, 3);
 			Site site = Site.Admin();
 			SaveBill(site, cust, bill);
@@ -161,7 +156,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void DailyProductionSummaryAndItemSalesReportsAreWritten()
 		{
-			string cust = Unique("C"), item = Unique("I"), bill = Unique("B");
+			string cust = Site.Unique("C"), item = Site.Unique("I"), bill = Site.Unique("B");
 			Bill(cust, "", item, bill, 2, 3);
 			Site site = Site.Admin();
 			site.Get("/MemberPages/GetRptDailyProductionSummary.aspx");

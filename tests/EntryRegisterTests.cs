@@ -23,11 +23,6 @@ namespace GARROVO.Tests
 			return item;
 		}
 
-		private static string Field(Site site, string id)
-		{
-			return site.Fields().First(f => f.Key.EndsWith("$" + id)).Value;
-		}
-
 		private static string Message(Site site)
 		{
 			System.Text.RegularExpressions.Match m = System.Text.RegularExpressions.Regex.Match(site.Html, "ShowMessage\\(\"([^\"]*)\"");
@@ -48,11 +43,11 @@ namespace GARROVO.Tests
 			string last = (string)site.Call("/MemberPages/EntryRegisterAdd.aspx/GetLastBarCode", new { ItemCode = item });
 			PostBack(site, "btnAddItem", new Dictionary<string, string> { { "txtSoNo", "SO-" + item }, { "txtCustCode", cust }, { "txtItemCode", item },
 				{ "txtQty", qty.ToString() }, { "txtLastBarCode", last }, { "txtBatchNoPrefix", "B" + item }, { "txtMFGMonth", "05-24" } });
-			JArray rows = JArray.Parse(Field(site, "hdDSData"));
+			JArray rows = JArray.Parse(site.Field("hdDSData"));
 			rows[0]["HardPunch_CCOENo"] = "HP" + item;
 			PostBack(site, "btnSave", new Dictionary<string, string> { { "hdEntryRegisterData", rows.ToString() } });
 			Assert.Equal("Entry Save Successfully...", Message(site));
-			return JArray.Parse(Field(site, "hdDSData"));
+			return JArray.Parse(site.Field("hdDSData"));
 		}
 
 		private static IXLWorksheet Workbook(Site site, string url)
@@ -103,7 +98,7 @@ namespace GARROVO.Tests
 			site.Get("/MemberPages/EntryRegisterList.aspx");
 			Assert.Contains("CustomerMaster", site.Html);
 			PostBack(site, "btnSearch", new Dictionary<string, string> { { "txtItemCode", item } });
-			JArray rows = JArray.Parse(Field(site, "hdEntryRegisterData"));
+			JArray rows = JArray.Parse(site.Field("hdEntryRegisterData"));
 			Assert.Equal(2, rows.Count);
 
 			rows[1]["Remarks"] = "checked & passed";
@@ -125,7 +120,7 @@ namespace GARROVO.Tests
 			AddEntries(site, item, cust, 2);
 			site.Get("/MemberPages/EntryRegisterReport.aspx");
 			PostBack(site, "btnSearch", new Dictionary<string, string> { { "txtItemCode", item } });
-			Assert.Equal(2, JArray.Parse(Field(site, "hdbinddata")).Count);
+			Assert.Equal(2, JArray.Parse(site.Field("hdbinddata")).Count);
 
 			string url = (string)site.Call("/MemberPages/EntryRegisterReport.aspx/PrintEntryRegister", new { FromDate = Today, ToDate = Today, CustCode = cust, ItemCode = item,
 				BarCodeFrom = "", BarCodeTo = "", HardPunchNoPrefix = "", BatchNoPrefix = "", SoNo = "", Flag = "N", SubTitle = "", UUID = item, RptExt = ".xlsx" });
@@ -143,7 +138,7 @@ namespace GARROVO.Tests
 			AddEntries(site, item, cust, 3);
 			site.Get("/MemberPages/ExcelExportBarcode.aspx");
 			PostBack(site, "btnSearch", new Dictionary<string, string> { { "txtItemCode", item }, { "txtFlag", "Box BarCode" } });
-			Assert.Equal(2, JArray.Parse(Field(site, "hdbinddata2")).Count);
+			Assert.Equal(2, JArray.Parse(site.Field("hdbinddata2")).Count);
 
 			IXLWorksheet pieces = Workbook(site, (string)site.Call("/MemberPages/ExcelExportBarcode.aspx/PrintEntryRegister", new { FromDate = Today, ToDate = Today, ItemCode = item,
 				CustCode = "", BarCodeFrom = "", BarCodeTo = "", SoNo = "", FlagData = "Dispetch Barcode", UUID = item, ItemType = "" }));
@@ -167,7 +162,7 @@ namespace GARROVO.Tests
 			Assert.Single(JArray.Parse(found));
 			site.Post(new Dictionary<string, string> { { "__EVENTTARGET", P + "btnSave" }, { "txtSoNo", "W" + item }, { "txtCustCode", cust }, { "hdEntryRegisterData", found } });
 			Assert.Equal("Entry Saved Successfully...", Message(site));
-			Assert.Equal(item + "-00002", (string)JArray.Parse(Field(site, "hdEntryRegisterData"))[0]["BarCode"]);
+			Assert.Equal(item + "-00002", (string)JArray.Parse(site.Field("hdEntryRegisterData"))[0]["BarCode"]);
 			Assert.Equal("WH01", Site.Scalar("SELECT w.WareHouseID FROM WareHouseEntryRegister w JOIN EntryRegister e ON e.SrNo = w.EntrySrNo WHERE e.BarCode = @b", "@b", item + "-00002"));
 			Assert.Equal("[]", (string)site.Call("/MemberPages/WareHouseEntryRegisterAdd.aspx/GetDataByBarcode", new { BarCode = item + "-00002" }));
 		}
@@ -178,11 +173,11 @@ namespace GARROVO.Tests
 			site.Get("/MemberPages/ULEntryRegisterAdd.aspx");
 			string lot = (string)site.Call("/MemberPages/ULEntryRegisterAdd.aspx/GetLastLotNo", new { ItemCode = item });
 			PostBack(site, "btnAddItem", new Dictionary<string, string> { { "txtSoNo", "USO-" + item }, { "txtCustCode", cust }, { "txtItemCode", item }, { "txtQty", qty.ToString() }, { "txtLotNo", lot } });
-			JArray rows = JArray.Parse(Field(site, "hdEntryRegisterData"));
+			JArray rows = JArray.Parse(site.Field("hdEntryRegisterData"));
 			rows[0]["HardPunch_CCOENo"] = "UHP" + item;
 			PostBack(site, "btnSave", new Dictionary<string, string> { { "hdEntryRegisterData", rows.ToString() } });
 			Assert.Equal("Entry Update Successfully...", Message(site));
-			Assert.Equal(qty, JArray.Parse(Field(site, "hdEntryRegisterData")).Count);
+			Assert.Equal(qty, JArray.Parse(site.Field("hdEntryRegisterData")).Count);
 			return lot;
 		}
 
@@ -207,7 +202,7 @@ namespace GARROVO.Tests
 			AddUL(site, item, cust, 3);
 			site.Get("/MemberPages/ULEntryRegisterList.aspx");
 			PostBack(site, "btnSearch", new Dictionary<string, string> { { "txtItemCode", item } });
-			JArray rows = JArray.Parse(Field(site, "hdbinddata"));
+			JArray rows = JArray.Parse(site.Field("hdbinddata"));
 			Assert.Equal(3, rows.Count);
 			rows[1]["LabelSrNo"] = "L-2";
 			PostBack(site, "btnSave", new Dictionary<string, string> { { "hdEntryRegisterData", rows.ToString() } });
@@ -228,7 +223,7 @@ namespace GARROVO.Tests
 			AddUL(site, item, cust, 2);
 			site.Get("/MemberPages/" + page + ".aspx");
 			PostBack(site, "btnSearch", new Dictionary<string, string> { { "txtItemCode", item } });
-			Assert.Equal(2, JArray.Parse(Field(site, "hdbinddata")).Count);
+			Assert.Equal(2, JArray.Parse(site.Field("hdbinddata")).Count);
 
 			IXLWorksheet ws = Workbook(site, (string)site.Call("/MemberPages/" + page + ".aspx/PrintEntryRegister", new { FromDate = Today, ToDate = Today, CustCode = "", ItemCode = item,
 				SrNoFrom = "", SrNoTo = "", HardPunchNoPrefix = "", BatchNoPrefix = "", SoNo = "", Flag = "N", SubTitle = "", UUID = item, RptExt = ".xlsx" }));

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Text.RegularExpressions;
-using System.Web;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -11,15 +9,10 @@ namespace GARROVO.Tests
 	{
 		private static readonly string Today = DateTime.Now.ToString("dd-MM-yyyy");
 
-		private static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-		}
-
 		/// <summary>An item; hld/hpt give it HLD and HPT prefixes; highCapacity makes it a Higher Capacity item.</summary>
 		private static string NewItem(bool hldHpt = false, bool highCapacity = false)
 		{
-			string item = Unique("IT");
+			string item = Site.Unique("IT");
 			Site.Scalar("INSERT INTO ItemMaster (ItemCode, ItemDesc, BatchNoPrefix, TCType, HLDPrefix, HPTPrefix, IsItemHighCapacity, IsCO2Item, HLDRemarks, HPTRemarks) VALUES (@i, @d, 'M1', 'ISI_Y', @hld, @hpt, @hc, 'N', 'hld ok', 'hpt ok')",
 				"@i", item, "@d", "Desc " + item, "@hld", hldHpt ? "HLD" : "", "@hpt", hldHpt ? "HPT" : "", "@hc", highCapacity ? "Y" : "N");
 			return item;
@@ -28,18 +21,11 @@ namespace GARROVO.Tests
 		/// <summary>count entry rows of a new batch of the item, made today in WH01.</summary>
 		private static string NewBatch(string item, int count)
 		{
-			string batch = Unique("B");
+			string batch = Site.Unique("B");
 			for (int i = 1; i <= count; i++)
 				Site.Scalar("INSERT INTO EntryRegister (`Date`, ItemCode, RowSrNo, BarCode, HardPunch_CCOENo, BatchNo, MFGMonth, WareHouseID) VALUES (NOW(), @i, @n, @b, @h, @batch, 'Apr-2025', 'WH01')",
 					"@i", item, "@n", i, "@b", batch + "-" + i, "@h", "HP" + i, "@batch", batch);
 			return batch;
-		}
-
-		private static string Field(Site site, string id)
-		{
-			Match m = Regex.Match(site.Html, "<input[^>]*id=\"[^\"]*" + id + "\"[^>]*>");
-			Match v = Regex.Match(m.Value, "value=\"([^\"]*)\"");
-			return v.Success ? HttpUtility.HtmlDecode(v.Groups[1].Value) : "";
 		}
 
 		private static string Target(string id)
@@ -62,7 +48,7 @@ namespace GARROVO.Tests
 			Site site = Site.Admin();
 			site.Get("/MemberPages/IIRTC.aspx");
 			site.Post(new Dictionary<string, string> { { "txtBatchNo", batch }, { "__EVENTTARGET", Target("btnSearch") } });
-			JArray rows = JArray.Parse(Field(site, "hdTCData"));
+			JArray rows = JArray.Parse(site.Field("hdTCData"));
 			foreach (JObject row in rows)
 			{
 				row["Observation"] = "seen " + row["SeqNo"];
@@ -92,15 +78,15 @@ namespace GARROVO.Tests
 		[Fact]
 		public void IIRTCSearchSaveWritesTheCertificateAndTheHldAndHptReports()
 		{
-			string item = NewItem(hldHpt: true), batch = NewBatch(item, 3), tc = Unique("TC");
+			string item = NewItem(hldHpt: true), batch = NewBatch(item, 3), tc = Site.Unique("TC");
 			Site admin = Site.Admin();
 			SaveTemplate(admin, item, "Leak test", "Paint");
 
 			admin.Get("/MemberPages/IIRTC.aspx");
 			admin.Post(new Dictionary<string, string> { { "txtBatchNo", batch }, { "__EVENTTARGET", Target("btnSearch") } });
-			Assert.Equal(item, Field(admin, "txtItemCode"));
-			Assert.Equal("3", Field(admin, "txtBatchQty"));
-			Assert.Contains("Leak test", Field(admin, "hdTCData"));
+			Assert.Equal(item, admin.Field("txtItemCode"));
+			Assert.Equal("3", admin.Field("txtBatchQty"));
+			Assert.Contains("Leak test", admin.Field("hdTCData"));
 
 			Site site = Certify(batch, tc);
 			Assert.EndsWith("/MemberPages/IIRTC.aspx", site.Address.AbsolutePath);
@@ -118,7 +104,7 @@ namespace GARROVO.Tests
 			site.Get("/MemberPages/IIRTC.aspx");
 			site.Post(new Dictionary<string, string> { { "txtBatchNo", batch }, { "txtItemCode", item }, { "__EVENTTARGET", Target("btnRefresh") } });
 			Assert.Equal("Not Found...", (string)site.Call("/MemberPages/IIRTC.aspx/PrintIIRTCPDFReport", new { BatchNo = batch, ExportType = ".pdf" }));
-			Assert.DoesNotContain("seen", Field(site, "hdTCData"));
+			Assert.DoesNotContain("seen", site.Field("hdTCData"));
 		}
 
 		[Fact]
@@ -129,10 +115,10 @@ namespace GARROVO.Tests
 			SaveTemplate(site, item, "Leak test");
 			site.Get("/MemberPages/IIRTC.aspx");
 			site.Post(new Dictionary<string, string> { { "txtBatchNo", batch }, { "__EVENTTARGET", Target("btnSearch") } });
-			site.Post(new Dictionary<string, string> { { "txtTCNo", "" }, { "hdIIRTCData", Field(site, "hdTCData") }, { "__EVENTTARGET", Target("btnSave") } });
+			site.Post(new Dictionary<string, string> { { "txtTCNo", "" }, { "hdIIRTCData", site.Field("hdTCData") }, { "__EVENTTARGET", Target("btnSave") } });
 			Assert.Contains("Please Enter TC No...", site.Html);
 
-			Certify(batch, Unique("TC"));
+			Certify(batch, Site.Unique("TC"));
 			Assert.Equal("../IIRTC/" + batch + ".pdf", (string)site.Call("/MemberPages/IIRTC.aspx/PrintIIRTCPDFReport", new { BatchNo = batch, ExportType = ".pdf" }));
 			Assert.Equal("Not Found...", (string)site.Call("/MemberPages/HLDGenrate.aspx/PrintHLDPDFReport", new { BatchNo = batch, ExportType = ".pdf" }));
 		}
@@ -140,7 +126,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void IIRTCReportWritesTheCertificateFileOfABatch()
 		{
-			string item = NewItem(), batch = NewBatch(item, 2), tc = Unique("TC");
+			string item = NewItem(), batch = NewBatch(item, 2), tc = Site.Unique("TC");
 			SaveTemplate(Site.Admin(), item, "Leak test");
 			Site site = Certify(batch, tc);
 			site.Get("/MemberPages/IIRTCReport.aspx");
@@ -156,7 +142,7 @@ namespace GARROVO.Tests
 		{
 			string item = NewItem(hldHpt: true), batch = NewBatch(item, 2);
 			SaveTemplate(Site.Admin(), item, "Leak test");
-			Site site = Certify(batch, Unique("TC"));
+			Site site = Certify(batch, Site.Unique("TC"));
 			foreach (string kind in new[] { "HLD", "HPT" })
 			{
 				site.Get("/MemberPages/" + kind + "Genrate.aspx");
@@ -183,7 +169,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void PortablePreDispatchInspectionsAreSearchedPrintedAndDeleted()
 		{
-			string client = Unique("Client ");
+			string client = Site.Unique("Client ");
 			// PrintReport keeps a PDF once made, and the files outlive a fresh database: a number of its own.
 			long srNo = new Random().Next(1000000, int.MaxValue);
 			Site.Scalar("INSERT INTO PreDisIns_Portable (SrNo, PDIDATE, PDINO, CLIENTNAME, SONO, ITEMCODE, QUANTITY, BATCHNO, WareHouseID) VALUES (@s, CURDATE(), 'PDI/P/77', @c, 'SO1', 'IT', '5', 'B1', 'WH01')", "@s", srNo, "@c", client);
@@ -206,15 +192,15 @@ namespace GARROVO.Tests
 		[Fact]
 		public void RalrifenPreDispatchInspectionIsSavedWithItsPdfListedEditedAndDeleted()
 		{
-			string client = Unique("Client ");
+			string client = Site.Unique("Client ");
 			Site site = Site.Admin();
 			site.Get("/MemberPages/RptPreDispatchInspectionRalrifenAddEdit.aspx");
-			Assert.Equal(Today, Field(site, "txtDate"));
-			JArray rows = JArray.Parse(Field(site, "hdGridData"));
+			Assert.Equal(Today, site.Field("txtDate"));
+			JArray rows = JArray.Parse(site.Field("hdGridData"));
 			rows[0]["OBSERVATION"] = "Glossy";
 			site.Post(new Dictionary<string, string> { { "txtClientName", client }, { "txtItemCode", "RIT" }, { "txtCapacity", "9 kg" }, { "txtQty", "4" }, { "txtBatchNo", "RB1" },
 				{ "hdGridData", rows.ToString() }, { "btnSave", "Save" } });
-			Assert.Equal("RptPreDispatchInspectionRalrifenList.aspx", Field(site, "redirecturl"));
+			Assert.Equal("RptPreDispatchInspectionRalrifenList.aspx", site.Field("redirecturl"));
 			long srNo = Convert.ToInt64(Site.Scalar("SELECT SrNo FROM PreDisIns_Ralrifen WHERE CLIENTNAME = @c", "@c", client));
 			string pdf = site.Get("/PDFReports/RptPreDisIns_Ralrifen_" + srNo + ".pdf");
 			Assert.Contains(client, pdf);
@@ -225,8 +211,8 @@ namespace GARROVO.Tests
 			Assert.Contains("RptPreDispatchInspectionRalrifenAddEdit.aspx?SrNo=" + srNo + "\"", site.Html);
 
 			site.Get("/MemberPages/RptPreDispatchInspectionRalrifenAddEdit.aspx?SrNo=" + srNo);
-			Assert.Equal("9 kg", Field(site, "txtCapacity"));
-			Assert.Contains("Glossy", Field(site, "hdGridData"));
+			Assert.Equal("9 kg", site.Field("txtCapacity"));
+			Assert.Contains("Glossy", site.Field("hdGridData"));
 			site.Post(new Dictionary<string, string> { { "txtQty", "6" }, { "btnSave", "Save" } });
 			Assert.Equal("6", Site.Scalar("SELECT QUANTITY FROM PreDisIns_Ralrifen WHERE SrNo = @s", "@s", srNo));
 			site.Get("/MemberPages/RptPreDispatchInspectionRalrifenAddEdit.aspx?SrNo=" + srNo);
@@ -244,7 +230,7 @@ namespace GARROVO.Tests
 			Site site = Site.Admin();
 			site.Get("/MemberPages/ProductionTestRecordPortable.aspx");
 			site.Post(new Dictionary<string, string> { { "__EVENTTARGET", Target("btnSearch") } });
-			JArray rows = JArray.Parse(Field(site, "hdGridData"));
+			JArray rows = JArray.Parse(site.Field("hdGridData"));
 			JToken mine = null;
 			foreach (JToken row in rows)
 				if ((string)row["BatchNo"] == batch)
@@ -280,11 +266,11 @@ namespace GARROVO.Tests
 			Site site = Site.Admin();
 			site.Get("/MemberPages/GetRptDailyProduction_Portable_Higher_Capacity.aspx");
 			site.Post(new Dictionary<string, string> { { "DrpItemType", "Portable" }, { "__EVENTTARGET", Target("btnSearch") } });
-			Assert.Contains(pBatch, Field(site, "hdGridData"));
-			Assert.DoesNotContain(hBatch, Field(site, "hdGridData"));
+			Assert.Contains(pBatch, site.Field("hdGridData"));
+			Assert.DoesNotContain(hBatch, site.Field("hdGridData"));
 
 			site.Post(new Dictionary<string, string> { { "DrpItemType", "Higher Capacity" }, { "__EVENTTARGET", Target("btnSearch") } });
-			JArray rows = JArray.Parse(Field(site, "hdGridData2"));
+			JArray rows = JArray.Parse(site.Field("hdGridData2"));
 			foreach (JToken row in rows)
 				if ((string)row["BatchNo"] == hBatch)
 					row["RejectedQty"] = "1";

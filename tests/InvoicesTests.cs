@@ -18,11 +18,6 @@ namespace GARROVO.Tests
 		private const string Manual = "/MemberPages/ManualInvoiceTransaction.aspx";
 		private const string Holder = "ctl00$ContentPlaceHolder1$";
 
-		private static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-		}
-
 		private static string Upload(Site site, string name, string fileName, string text)
 		{
 			site.PostFile(new Dictionary<string, string> { { "__EVENTTARGET", Holder + "LinkButton1" }, { "txtFileName", name } }, "BSbtninfo", new Dictionary<string, byte[]> { { fileName, Encoding.UTF8.GetBytes(text) } });
@@ -79,7 +74,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void InvoiceIsCreatedAndTakesUploadedFilesOneOfWhichIsDeleted()
 		{
-			string inv = Unique("INV/M");
+			string inv = Site.Unique("INV/M");
 			Site site = OpenInvoice(inv);
 			Assert.Equal("Client Ltd", Site.Scalar("SELECT Client FROM InvoiceDocUpdate WHERE InvoiceNo = @i", "@i", inv));
 			Assert.Equal("Consignee " + inv, Site.Scalar("SELECT Consingee FROM InvoiceDocUpdate WHERE InvoiceNo = @i", "@i", inv));
@@ -103,13 +98,13 @@ namespace GARROVO.Tests
 		[Fact]
 		public void StandardAttachmentIsCopiedIntoTheInvoiceOnce()
 		{
-			string name = Unique("Warranty");
+			string name = Site.Unique("Warranty");
 			Site site = Site.Admin();
 			site.Get("/MemberPages/AutoAttachmentMasterAdd.aspx");
 			site.PostFile(new Dictionary<string, string> { { "txtName", name }, { "btnSave", "Save" } }, "FileUpload1", new Dictionary<string, byte[]> { { name + ".txt", Encoding.UTF8.GetBytes("warranty terms") } });
 			string filePath = (string)Site.Scalar("SELECT FilePath FROM AutoAttachmentMaster WHERE Name = @n", "@n", name);
 
-			string inv = Unique("INV-A");
+			string inv = Site.Unique("INV-A");
 			site = OpenInvoice(inv);
 			Assert.Contains("value=\"" + filePath + "\">" + name + "</option>", site.Html);
 			Dictionary<string, string> copy = new Dictionary<string, string> { { "hdAttachments", filePath + "," }, { "hdAttachmentsText", name + "," }, { "btnUploadAttachment", "Copy attachment" } };
@@ -125,7 +120,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void AnnexureIsWrittenFromTheEditedRowsAndListedWithTheFiles()
 		{
-			string inv = Unique("INV/X");
+			string inv = Site.Unique("INV/X");
 			Site site = OpenInvoice(inv);
 			string rows = JsonConvert.SerializeObject(new[] {
 				new { ModelNo = "CO2-45", ItemDescription = "CO2 Extinguisher 4.5 Kg", BatchNo = "B-101", Quantity = "4", SrNo = "1 to 4" },
@@ -153,7 +148,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void FilesArePagedAndTheZipHoldsThePageShown()
 		{
-			string inv = Unique("INV-Z");
+			string inv = Site.Unique("INV-Z");
 			Site site = OpenInvoice(inv);
 			for (int i = 1; i <= 7; i++)
 				Upload(site, "File " + i, "f" + i + ".txt", "content " + i);
@@ -175,10 +170,10 @@ namespace GARROVO.Tests
 		[Fact]
 		public void FilesAreMailedAsAZipToTheAddresses()
 		{
-			string inv = Unique("INV-E");
+			string inv = Site.Unique("INV-E");
 			Site site = OpenInvoice(inv);
 			Upload(site, "Invoice copy", "invoice.txt", "the invoice");
-			string to = Unique("buyer").ToLower() + "@example.com";
+			string to = Site.Unique("buyer").ToLower() + "@example.com";
 			site.Post(new Dictionary<string, string> { { "__EVENTTARGET", Holder + "LinkButton3" }, { "txtMailTo", to + ", " + "stores@example.com" } });
 			Assert.Contains("Email Sent Sucessfully.....", site.Html);
 
@@ -194,8 +189,8 @@ namespace GARROVO.Tests
 		[Fact]
 		public void DeletedInvoiceGoesToTheListOfInvoiceTransactions()
 		{
-			string inv = Unique("INV-D");
-			string other = Unique("INV-K");
+			string inv = Site.Unique("INV-D");
+			string other = Site.Unique("INV-K");
 			OpenInvoice(other);
 			Site site = OpenInvoice(inv);
 			Upload(site, "Doc", "doc.txt", "doc");
@@ -216,7 +211,7 @@ namespace GARROVO.Tests
 			Upload(site, "Doc", "doc.txt", "doc");
 			Assert.Contains("Please Enter Invoice No...", site.Html);
 
-			string inv = Unique("INV-N");
+			string inv = Site.Unique("INV-N");
 			site = OpenInvoice(inv);
 			Upload(site, "", "doc.txt", "doc");
 			Assert.Contains("Please Enter File Name...", site.Html);
@@ -230,7 +225,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void InvoiceIsDeletedByTypeAndNumber()
 		{
-			string inv = Unique("INV/R");
+			string inv = Site.Unique("INV/R");
 			string item = Entries("EntryRegister", 2, inv);
 			Site site = OpenInvoice(inv);
 			Upload(site, "Doc", "doc.txt", "doc");
@@ -245,7 +240,7 @@ namespace GARROVO.Tests
 		// qty rows of a new item and customer in the entry register (EntryRegister or ULEntryRegister), with the invoice no. if given; answers the item.
 		private static string Entries(string table, int qty, string invoiceNo = null)
 		{
-			string item = Unique("IT"), cust = "C" + item;
+			string item = Site.Unique("IT"), cust = "C" + item;
 			Site.Scalar("INSERT INTO ItemMaster (ItemCode, ItemDesc) VALUES (@i, @d)", "@i", item, "@d", "Extinguisher " + item);
 			Site.Scalar("INSERT INTO CustomerMaster (CustCode, CustName) VALUES (@c, @n)", "@c", cust, "@n", "Customer " + cust);
 			for (int i = 1; i <= qty; i++)
@@ -260,7 +255,7 @@ namespace GARROVO.Tests
 		[InlineData("ULEntryRegister")]
 		public void InvoiceNoIsAssignedToTheChosenEntryRows(string table)
 		{
-			string item = Entries(table, 3), inv = Unique("INV-U");
+			string item = Entries(table, 3), inv = Site.Unique("INV-U");
 			Site site = Site.Admin();
 			site.Get("/MemberPages/UpdateInvoiceNoFor" + table + ".aspx");
 			site.Post(new Dictionary<string, string> { { "__EVENTTARGET", Holder + "btnSearch" }, { "txtItemCode", item }, { "hdItemName", "Extinguisher " + item } });
@@ -281,7 +276,7 @@ namespace GARROVO.Tests
 		[Fact]
 		public void InvoiceNoIsFreedAgainInTheRegisterOfItsType()
 		{
-			string inv = Unique("INV-F");
+			string inv = Site.Unique("INV-F");
 			string item = Entries("EntryRegister", 2, inv), ulItem = Entries("ULEntryRegister", 2, inv);
 			Site site = Site.Admin();
 			site.Get("/MemberPages/UpdateInvoiceNo.aspx");
@@ -295,11 +290,11 @@ namespace GARROVO.Tests
 		[Fact]
 		public void PESOReportListsTheSerialNumbersOfAnInvoiceInOrder()
 		{
-			string inv = Unique("INV-P");
+			string inv = Site.Unique("INV-P");
 			string item = Entries("EntryRegister", 3, inv);
 			Site site = Site.Admin();
 			site.Get("/MemberPages/PESOAssendingReport.aspx");
-			string url = (string)site.Call("/MemberPages/PESOAssendingReport.aspx/PrintPESOAssending", new { InvoiceNo = inv, SubTitle = "", UUID = Unique("p") });
+			string url = (string)site.Call("/MemberPages/PESOAssendingReport.aspx/PrintPESOAssending", new { InvoiceNo = inv, SubTitle = "", UUID = Site.Unique("p") });
 			Assert.StartsWith("../IIRTC/", url);
 			string pdf = Encoding.GetEncoding("ISO-8859-1").GetString(site.Download(url.Substring(2)));
 			Assert.StartsWith("%PDF", pdf);
@@ -308,13 +303,13 @@ namespace GARROVO.Tests
 			// down the columns: -1 and -2 in the first pair of columns, -3 beside -1
 			Assert.Matches("\\(HP-" + item + "-1 +Supplier A +HP-" + item + "-3 +Supplier A\\) Tj T\\*\\s*\\(HP-" + item + "-2 +Supplier A\\)", pdf);
 
-			Assert.Equal("../IIRTC/", (string)site.Call("/MemberPages/PESOAssendingReport.aspx/PrintPESOAssending", new { InvoiceNo = Unique("NONE"), SubTitle = "", UUID = Unique("p") }));
+			Assert.Equal("../IIRTC/", (string)site.Call("/MemberPages/PESOAssendingReport.aspx/PrintPESOAssending", new { InvoiceNo = Site.Unique("NONE"), SubTitle = "", UUID = Site.Unique("p") }));
 		}
 
 		// The register pages: search, save the edited rows the script carries into hdPESOData, Excel report of the period.
 		private static void RegisterIsSearchedSavedAndReported(string page, string status, string[] edits, string print, object printArgs, string reportStart)
 		{
-			string inv = Unique("INV-G");
+			string inv = Site.Unique("INV-G");
 			OpenInvoice(inv);
 			Site site = Site.Admin();
 			site.Get("/MemberPages/" + page + ".aspx");
@@ -342,7 +337,7 @@ namespace GARROVO.Tests
 		{
 			string from = DateTime.Now.ToString("01-MM-yyyy"), to = DateTime.Now.ToString("dd-MM-yyyy");
 			RegisterIsSearchedSavedAndReported("InvoiceDocumentsPrepareReports", "hdStatusDetail", new[] { "Status", "Prepared", "CopyDetail", "Duplicate" },
-				"PrintReport", new { FromDate = from, ToDate = to, SubTitle = "", UUID = Unique("u") }, "InvoiceDocumentsPrepareReports");
+				"PrintReport", new { FromDate = from, ToDate = to, SubTitle = "", UUID = Site.Unique("u") }, "InvoiceDocumentsPrepareReports");
 		}
 
 		[Fact]
@@ -350,7 +345,7 @@ namespace GARROVO.Tests
 		{
 			string from = DateTime.Now.ToString("01-MM-yyyy"), to = DateTime.Now.ToString("dd-MM-yyyy");
 			RegisterIsSearchedSavedAndReported("PESODetails", "hdSendDetail", new[] { "SendingDetail", "By Courier", "ToMail", "peso@example.com" },
-				"PrintPESODetals", new { PESOData = "", FromDate = from, ToDate = to, SubTitle = "", UUID = Unique("u") }, "CertificateAndCCOESentRegisterReport");
+				"PrintPESODetals", new { PESOData = "", FromDate = from, ToDate = to, SubTitle = "", UUID = Site.Unique("u") }, "CertificateAndCCOESentRegisterReport");
 		}
 	}
 }

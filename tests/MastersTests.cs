@@ -8,11 +8,6 @@ namespace GARROVO.Tests
 {
 	public class MastersTests
 	{
-		private static string Unique(string prefix)
-		{
-			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
-		}
-
 		private static string Search(Site site, string page, string text)
 		{
 			site.Get(page);
@@ -23,7 +18,7 @@ namespace GARROVO.Tests
 		public void ItemIsAddedFoundEditedAndDeleted()
 		{
 			Site site = Site.Admin();
-			string code = Unique("IT");
+			string code = Site.Unique("IT");
 			site.Get("/MemberPages/ItemMasterAdd.aspx");
 			site.Post(new Dictionary<string, string> { { "txtItemCode", code }, { "txtItemDesc", "CO2 Extinguisher 4.5 Kg" }, { "txtBatchSize", "50" },
 				{ "txtCapacity", "4.5" }, { "txtItemType", "Portable" }, { "txtHLDPrefix", "HLD1" }, { "txtSoftwareRemarks", "sw" }, { "btnSave", "Save" } });
@@ -46,7 +41,7 @@ namespace GARROVO.Tests
 		public void CustomerIsAddedFoundEditedAndDeleted()
 		{
 			Site site = Site.Admin();
-			string code = Unique("CU");
+			string code = Site.Unique("CU");
 			site.Get("/MemberPages/CustomerMasterAdd.aspx");
 			site.Post(new Dictionary<string, string> { { "txtCustCode", code }, { "txtCustName", "Harbour Works" }, { "txtCustEmail", "hw@example.com" },
 				{ "txtAddress", "Dock Road 1" }, { "txtIsWareHouse", "N" }, { "btnSave", "Save" } });
@@ -67,7 +62,7 @@ namespace GARROVO.Tests
 		public void AttachmentIsUploadedFoundEditedAndDeleted()
 		{
 			Site site = Site.Admin();
-			string name = Unique("AT"), file = name + ".txt";
+			string name = Site.Unique("AT"), file = name + ".txt";
 			site.Get("/MemberPages/AutoAttachmentMasterAdd.aspx");
 			site.PostFile(new Dictionary<string, string> { { "txtName", name }, { "btnSave", "Save" } }, "FileUpload1", new Dictionary<string, byte[]> { { file, Encoding.UTF8.GetBytes("first") } });
 			long srNo = Convert.ToInt64(Site.Scalar("SELECT SrNo FROM AutoAttachmentMaster WHERE Name = @n", "@n", name));
@@ -92,7 +87,7 @@ namespace GARROVO.Tests
 		public void PortableTemplateGroupIsMadeWithItsFolderBrowsedAndDeleted()
 		{
 			Site site = Site.Admin();
-			string name = Unique("Group ");
+			string name = Site.Unique("Group ");
 			site.Get("/MemberPages/TmplGroupAddEdit.aspx");
 			string groupId = site.Fields()["ctl00$ContentPlaceHolder1$txtGroupId"];
 			Assert.StartsWith("PG", groupId);
@@ -117,7 +112,7 @@ namespace GARROVO.Tests
 		public void HigherTemplateGroupGetsItsOwnIdsAndListOnly()
 		{
 			Site site = Site.Admin();
-			string name = Unique("Higher ");
+			string name = Site.Unique("Higher ");
 			site.Get("/MemberPages/TmplGroupHigherAddEdit.aspx");
 			string groupId = site.Fields()["ctl00$ContentPlaceHolder1$txtGroupId"];
 			Assert.StartsWith("HG", groupId);
@@ -133,7 +128,7 @@ namespace GARROVO.Tests
 		public void ApprovalIsFoundApprovedAndDeleted()
 		{
 			Site site = Site.Admin();
-			string doc = Unique("DOC");
+			string doc = Site.Unique("DOC");
 			long srNo = Convert.ToInt64(Site.Scalar("INSERT INTO ApprovalMaster (DocumentNo, Description, RequestedBy) VALUES (@d, 'Rate change', 'admin'); SELECT LAST_INSERT_ID()", "@d", doc));
 
 			Assert.Contains("<td>" + doc + "</td>", Search(site, "/MemberPages/ApprovalMasterList.aspx", doc));
@@ -165,7 +160,7 @@ namespace GARROVO.Tests
 			Site site = Site.Admin();
 			Assert.Equal("", site.Get("/HelpPage.aspx?HelpTag=ItemCode&term=%20"));
 			Assert.Equal("", site.Get("/HelpPage.aspx?HelpTag=ItemCode"));
-			Assert.Equal("[]", site.Get("/HelpPage.aspx?HelpTag=CustCode&term=" + Unique("none")));
+			Assert.Equal("[]", site.Get("/HelpPage.aspx?HelpTag=CustCode&term=" + Site.Unique("none")));
 
 			JArray types = JArray.Parse(site.Get("/HelpPage.aspx?HelpTag=ItemType&term=port"));
 			Assert.Equal(new[] { "All Item", "Portable" }, new[] { (string)types[0]["ItemType"], (string)types[1]["ItemType"] });
@@ -181,7 +176,7 @@ namespace GARROVO.Tests
 		public void AddAndEditPagesShowTheirErrors()
 		{
 			Site site = Site.Admin();
-			string name = Unique("AT");
+			string name = Site.Unique("AT");
 			site.Get("/MemberPages/AutoAttachmentMasterAdd.aspx");
 			site.Post(new Dictionary<string, string> { { "txtName", name }, { "btnSave", "Save" } });
 			Assert.Contains("Please Select File...", site.Html);
@@ -189,7 +184,7 @@ namespace GARROVO.Tests
 
 			Assert.Contains("ItemMaster does not exist.", site.Get("/MemberPages/ItemMasterEdit.aspx?SrNo=999999999"));
 			Assert.Contains("CustomerMaster does not exist.", site.Get("/MemberPages/CustomerMasterEdit.aspx?SrNo=999999999"));
-			Assert.Contains("Invalid file path...!", site.Get("/MemberPages/TmplGroupBrowser.aspx?GroupId=" + Unique("NO") + "&Permission=Full"));
+			Assert.Contains("Invalid file path...!", site.Get("/MemberPages/TmplGroupBrowser.aspx?GroupId=" + Site.Unique("NO") + "&Permission=Full"));
 		}
 	}
 }

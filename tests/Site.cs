@@ -91,6 +91,14 @@ namespace GARROVO.Tests
 			return fields;
 		}
 
+		/// <summary>The value of the form field of the control id.</summary>
+		public string Field(string id)
+		{
+			Dictionary<string, string> fields = Fields();
+			string value;
+			return fields.TryGetValue(FieldName(fields, id), out value) ? value : "";
+		}
+
 		private static string Attr(string tag, string name)
 		{
 			Match m = Regex.Match(tag, "\\b" + name + "=\"([^\"]*)\"");
@@ -162,6 +170,12 @@ namespace GARROVO.Tests
 			if (response.StatusCode != HttpStatusCode.OK)
 				throw new Exception((int)response.StatusCode + " " + path + ": " + body);
 			return JObject.Parse(body)["d"];
+		}
+
+		/// <summary>A name no other test run has made, for the data a test creates.</summary>
+		public static string Unique(string prefix)
+		{
+			return prefix + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpper();
 		}
 
 		/// <summary>The one message the SMTP stand-in stored that contains the text.</summary>
