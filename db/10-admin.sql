@@ -227,7 +227,8 @@ BEGIN
 END //
 DELIMITER ;
 
--- Seed: the administrator's row, the administration pages of the menu, and all rights on them for role Admin.
+-- Seed: the administrator's row, the menu (the administration pages, then one row per form id the pages write into the master's hFormId),
+-- and all rights on them for role Admin.
 INSERT INTO Users (OrgId, UserName, Role, BranchId, Email, Mobile, OtherData, UserId, ModifiedTime, IPAddress) VALUES
 	('RI', 'admin', 'Admin,', '', 'admin@garrovo.local', '', '', 'admin', NOW(), '127.0.0.1');
 INSERT INTO Menu (MenuId, MenuName, FormId) VALUES
@@ -240,6 +241,38 @@ INSERT INTO Menu (MenuId, MenuName, FormId) VALUES
 	(7, 'Advance role rights', '/AdminPages/AdvanceRoleRights.aspx'),
 	(8, 'User rights', '/AdminPages/UserRights.aspx'),
 	(9, 'Advance user rights', '/AdminPages/AdvanceUserRights.aspx'),
-	(10, 'User management', '/AdminPages/UserManagement.aspx');
+	(10, 'User management', '/AdminPages/UserManagement.aspx'),
+	(11, 'ItemMaster', '/MemberPages/ItemMaster.aspx'),
+	(12, 'ItemMasterAdd', '/MemberPages/ItemMasterAdd.aspx'),
+	(13, 'ItemMasterEdit', '/MemberPages/ItemMasterEdit.aspx'),
+	(14, 'CustomerMaster', '/MemberPages/CustomerMaster.aspx'),
+	(15, 'CustomerMasterAdd', '/MemberPages/CustomerMasterAdd.aspx'),
+	(16, 'CustomerMasterEdit', '/MemberPages/CustomerMasterEdit.aspx'),
+	(17, 'AutoAttachmentMaster', '/MemberPages/AutoAttachmentMaster.aspx'),
+	(18, 'ApprovalMasterList', '/MemberPages/ApprovalMasterList.aspx'),
+	(19, 'EntryRegisterList', '/MemberPages/EntryRegisterList.aspx'),
+	(20, 'EntryRegisterAdd', '/MemberPages/EntryRegisterAdd.aspx'),
+	(21, 'EntryRegisterReport', '/MemberPages/EntryRegisterReport.aspx'),
+	(22, 'ExcelExportBarcode', '/MemberPages/ExcelExportBarcode.aspx'),
+	(23, 'WareHouseEntryRegisterAdd', '/MemberPages/WareHouseEntryRegisterAdd.aspx'),
+	(24, 'ULEntryRegisterList', '/MemberPages/ULEntryRegisterList.aspx'),
+	(25, 'ULEntryRegisterAdd', '/MemberPages/ULEntryRegisterAdd.aspx'),
+	(26, 'ULEntryRegisterAdminReport', '/MemberPages/ULEntryRegisterAdminReport.aspx'),
+	(27, 'ULEntryRegisterProductionReport', '/MemberPages/ULEntryRegisterProductionReport.aspx'),
+	(28, 'ManualInvoiceTransaction', '/MemberPages/ManualInvoiceTransaction.aspx'),
+	(29, 'DeleteInvoiceTransaction', '/MemberPages/DeleteInvoiceTransaction.aspx'),
+	(30, 'UpdateInvoiceNoForEntryRegister', '/MemberPages/UpdateInvoiceNoForEntryRegister.aspx'),
+	(31, 'UpdateInvoiceNoForULEntryRegister', '/MemberPages/UpdateInvoiceNoForULEntryRegister.aspx'),
+	(32, 'UpdateInvoiceNo', '/MemberPages/UpdateInvoiceNo.aspx'),
+	(33, 'IIRTemplate', '/MemberPages/IIRTemplate.aspx'),
+	(34, 'IIRTC', '/MemberPages/IIRTC.aspx'),
+	(35, 'HLDGenrate', '/MemberPages/HLDGenrate.aspx'),
+	(36, 'HPTGenrate', '/MemberPages/HPTGenrate.aspx'),
+	(37, 'ProductionTestRecordPortable', '/MemberPages/ProductionTestRecordPortable.aspx'),
+	(38, 'GetRptDailyProduction_Portable_Higher_Capacity', '/MemberPages/GetRptDailyProduction_Portable_Higher_Capacity.aspx'),
+	(39, 'PackingListDispatchRegisterAddEdit', '/MemberPages/PackingListDispatchRegisterAddEdit.aspx'),
+	(40, 'PackingListDispatchRegisterDetailsReport', '/MemberPages/PackingListDispatchRegisterDetailsReport.aspx'),
+	(41, 'UploadPackingDispatchRegisterFiles', '/MemberPages/UploadPackingDispatchRegisterFiles.aspx'),
+	(42, 'GetRptDailyProductionSummary', '/MemberPages/GetRptDailyProductionSummary.aspx');
 INSERT INTO RoleRights (OrgId, RoleId, MenuId, RightsFlag, OtherData, UserId, ModifiedTime, IPAddress)
 	SELECT 'RI', 'Admin', MenuId, 'YYYYYYY', '', 'admin', NOW(), '127.0.0.1' FROM Menu;

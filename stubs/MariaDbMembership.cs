@@ -170,6 +170,9 @@ namespace Stubs
 
 		public override bool RoleExists(string roleName)
 		{
+			// as ASP.NET's own providers, a blank role name is refused
+			if (string.IsNullOrWhiteSpace(roleName))
+				throw new ArgumentException("The parameter 'roleName' must not be empty.", "roleName");
 			return AspNetDb.Query(connectionString, "SELECT RoleId FROM aspnet_Roles WHERE LoweredRoleName = LOWER(@role)", "@role", roleName).Count > 0;
 		}
 

@@ -147,6 +147,12 @@ namespace GARROVO.Tests
 			JToken rights = JObject.Parse((string)member.Call("/WebService/RoleRights.asmx/GetAdvanceUserRights", new { FormId = "/AdminPages/RoleRights.aspx" }))["Master"][0];
 			Assert.Equal("Y", (string)rights["Acc"]);
 			Assert.Equal("N", (string)rights["Ins"]);
+
+			// the master page asks the rights of the form the page names in hFormId: none on ItemMaster for the member, all for admin
+			member.Get("/MemberPages/ItemMaster.aspx");
+			Assert.Contains("GetAdvanceUserRights", member.Html);
+			Assert.Equal("N", (string)JObject.Parse((string)member.Call("/WebService/RoleRights.asmx/GetAdvanceUserRights", new { FormId = member.Field("hFormId") }))["Master"][0]["Acc"]);
+			Assert.Equal("Y", (string)JObject.Parse((string)site.Call("/WebService/RoleRights.asmx/GetAdvanceUserRights", new { FormId = member.Field("hFormId") }))["Master"][0]["Acc"]);
 		}
 
 		[Fact]
@@ -228,6 +234,14 @@ namespace GARROVO.Tests
 			site.Get("/AdminPages/CreateRole.aspx");
 			site.Post(new Dictionary<string, string> { { "txtRoleName", "Admin" }, { "btnSave", "Save" } });
 			Assert.Contains("Role Already Exist...", site.Html);
+
+			site.Post(new Dictionary<string, string> { { "txtRoleName", "" }, { "btnSave", "Save" } });
+			Assert.Contains("must not be empty", site.Html);
+			Assert.Equal(0L, Convert.ToInt64(Site.Scalar("SELECT COUNT(*) FROM aspnet_Roles WHERE RoleName = ''")));
+
+			// the edit saves the user anew with the typed password, so the browser asks for it
+			site.Get("/AdminPages/UsersMasterEdit.aspx?SrNo=1");
+			Assert.Equal(2, Regex.Matches(site.Html, "type=\"password\"[^>]*required=\"required\"").Count);
 		}
 	}
 }
