@@ -86,7 +86,7 @@ CONF
 		>"$DATA/fastcgi.log" 2>&1 &
 	echo $! > "$DATA/fastcgi.pid"
 	nginx -c "$DATA/nginx.conf"
-	for i in $(seq 120); do curl -s -o /dev/null "$GARROVO_URL/Login.aspx" && break; sleep 1; done
+	for i in $(seq 120); do curl -sf -o /dev/null "$GARROVO_URL/Login.aspx" && break; sleep 1; done
 }
 
 stop() {

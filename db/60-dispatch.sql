@@ -71,6 +71,21 @@ BEGIN
 	END IF;
 END //
 
+-- The bills of the period: each invoice no. given to the entry register's rows, with its packing list header where one is saved;
+-- a bill counts by its bill date, else by the day its invoice no. was given. SearchString finds a customer code or bill no.
+CREATE PROCEDURE usp_SelectPackingListDispatchRegister(IN FromDate DATETIME, IN ToDate DATETIME, IN SearchString VARCHAR(100), IN WareHouseID VARCHAR(50))
+BEGIN
+	SELECT b.CustCode, b.BillNo, COALESCE(DATE_FORMAT(h.BillDate, '%d-%m-%Y'), '') AS BillDate, COALESCE(h.Status, '') AS Status,
+		COALESCE(DATE_FORMAT(h.DispatchDate, '%d-%m-%Y'), '') AS DispatchDate, COALESCE(h.EmailStatus, '') AS EmailStatus
+	FROM (SELECT IFNULL(e.CustCode, '') AS CustCode, e.InvoiceNo AS BillNo, MAX(COALESCE(e.ModifiedTime, e.Date)) AS Invoiced
+		FROM EntryRegister e WHERE e.WareHouseID = WareHouseID AND IFNULL(e.InvoiceNo, '') <> ''
+		GROUP BY IFNULL(e.CustCode, ''), e.InvoiceNo) b
+	LEFT JOIN PackingListDispatchRegister h ON h.CustCode = b.CustCode AND h.BillNo = b.BillNo AND h.WareHouseID = WareHouseID
+	WHERE DATE(COALESCE(h.BillDate, b.Invoiced)) BETWEEN DATE(FromDate) AND DATE(ToDate)
+		AND CONCAT(b.CustCode, ' ', b.BillNo) LIKE CONCAT('%', IFNULL(SearchString, ''), '%')
+	ORDER BY COALESCE(h.BillDate, b.Invoiced), b.BillNo;
+END //
+
 -- Saves a bill's packing list: the header, and the lines of XMLData (<DocumentElement><PackingListDispatchRegisterDetail>).
 CREATE PROCEDURE usp_InsertUpdatePackingListDispatchRegister(IN CustCode VARCHAR(50), IN BillNo VARCHAR(50), IN BillDate DATETIME,
 	IN Transport VARCHAR(200), IN CustPONo VARCHAR(100), IN SONo VARCHAR(100), IN Freight VARCHAR(100), IN Booking VARCHAR(100),

@@ -70,6 +70,23 @@ namespace GARROVO.Tests
 		}
 
 		[Fact]
+		public void ListOfBillsOpensEachBillsPackingListAndFiles()
+		{
+			string cust = Site.Unique("C"), item = Site.Unique("I"), bill = Site.Unique("B");
+			Bill(cust, "", item, bill, 2, 1);
+			Site site = Site.Admin();
+			site.Get("/MemberPages/PackingListDispatchRegisterList.aspx");
+			site.Post(new Dictionary<string, string> { { "__EVENTTARGET", "ctl00$ContentPlaceHolder1$btnSearch" }, { "txtSearch", bill } });
+			Assert.Contains("PackingListDispatchRegisterAddEdit.aspx?CustCode=" + cust + "&amp;BillNo=" + bill + "\"", site.Html);
+			Assert.Contains("UploadPackingDispatchRegisterFiles.aspx?CustCode=" + cust + "&amp;BillNo=" + bill + "\"", site.Html);
+
+			SaveBill(site, cust, bill);
+			site.Get("/MemberPages/PackingListDispatchRegisterList.aspx");
+			site.Post(new Dictionary<string, string> { { "__EVENTTARGET", "ctl00$ContentPlaceHolder1$btnSearch" }, { "txtSearch", cust } });
+			Assert.Contains("<td>" + To + "</td>", site.Html);
+		}
+
+		[Fact]
 		public void DetailsReportSearchesAndWritesItsExcel()
 		{
 			string cust = Site.Unique("C"), item = Site.Unique("I"), bill = Site.Unique("B");

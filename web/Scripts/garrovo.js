@@ -98,9 +98,16 @@
 	window.ShowMessage = ShowMessage;
 	window.ShowError = ShowError;
 	window.Garrovo = { call: call, rows: rows, grid: grid, suggest: suggest };
-	/* The add and edit pages close their fancybox popup after a save; opened as pages, they go back to the page they
-	   were opened from (kept across their own postbacks). */
+	/* The add and edit pages close their fancybox popup after a save; opened as pages by another page's link, they go
+	   back to that page (kept across their own postbacks); opened from the menu, they are no popup and stay. */
 	var back = 'back:' + location.pathname;
-	if (document.referrer && document.referrer.split('?')[0] !== location.href.split('?')[0]) { sessionStorage.setItem(back, document.referrer); }
+	if (document.referrer && document.referrer.split('?')[0] !== location.href.split('?')[0]) {
+		if (sessionStorage.getItem('menu') === location.pathname) { sessionStorage.removeItem(back); } else { sessionStorage.setItem(back, document.referrer); }
+	}
+	sessionStorage.removeItem('menu');
+	document.addEventListener('click', function (e) {
+		var link = e.target.closest && e.target.closest('nav.menu a');
+		if (link) { sessionStorage.setItem('menu', link.pathname); }
+	});
 	if (!window.$) { window.$ = { fancybox: { close: function () { var to = sessionStorage.getItem(back); if (to) { location.href = to; } } } }; }
 })();
