@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using ClosedXML.Excel;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -26,6 +29,13 @@ namespace GARROVO.Tests
 				Site.Scalar("INSERT INTO EntryRegister (`Date`, ItemCode, RowSrNo, BarCode, HardPunch_CCOENo, BatchNo, MFGMonth, WareHouseID) VALUES (NOW(), @i, @n, @b, @h, @batch, 'Apr-2025', 'WH01')",
 					"@i", item, "@n", i, "@b", batch + "-" + i, "@h", "HP" + i, "@batch", batch);
 			return batch;
+		}
+
+		/// <summary>The used cells of the first sheet of the xlsx a page method returned the URL of, joined by "|".</summary>
+		private static string Cells(Site site, string url)
+		{
+			using (XLWorkbook book = new XLWorkbook(new MemoryStream(site.Download(url))))
+				return string.Join("|", book.Worksheet(1).CellsUsed().Select(c => c.GetString()));
 		}
 
 		private static string Target(string id)
@@ -135,6 +145,11 @@ namespace GARROVO.Tests
 			string pdf = site.Get("/IIRTC/" + batch + ".pdf");
 			Assert.Contains(tc, pdf);
 			Assert.Contains("Desc " + item, pdf);
+			url = (string)site.Call("/MemberPages/IIRTCReport.aspx/PrintIIRTCReport", new { BatchNo = batch, ExportType = ".xlsx", TCType = "IIRTC" });
+			Assert.Equal("../IIRTC/" + batch + ".xlsx", url);
+			string cells = Cells(site, url);
+			Assert.Contains("TC No.: " + tc, cells);
+			Assert.Contains("1|Leak test|spec 0|seen 1|OK", cells);
 		}
 
 		[Fact]
@@ -245,6 +260,8 @@ namespace GARROVO.Tests
 			string url = (string)site.Call("/MemberPages/ProductionTestRecordPortable.aspx/PrintReport", new { Date = Today, ExportOption = ".pdf" });
 			Assert.Equal("../PrintReport/ProductionTestRecordPortableReport.pdf", url);
 			Assert.Contains("tested " + batch, site.Get("/PrintReport/ProductionTestRecordPortableReport.pdf"));
+			url = (string)site.Call("/MemberPages/ProductionTestRecordPortable.aspx/PrintReport", new { Date = Today, ExportOption = ".xlsx" });
+			Assert.Contains(batch + "|4|4|tested " + batch, Cells(site, url));
 		}
 
 		[Fact]
@@ -283,6 +300,9 @@ namespace GARROVO.Tests
 			string url = (string)site.Call("/MemberPages/GetRptDailyProduction_Portable_Higher_Capacity.aspx/PrintReport", new { Date = Today, ItemType = "Higher Capacity", ExportOption = ".pdf" });
 			Assert.Equal("../PrintReport/Daily_Production_Higher_Capacity.pdf", url);
 			Assert.Contains(hBatch, site.Get("/PrintReport/Daily_Production_Higher_Capacity.pdf"));
+			url = (string)site.Call("/MemberPages/GetRptDailyProduction_Portable_Higher_Capacity.aspx/PrintReport", new { Date = Today, ItemType = "Higher Capacity", ExportOption = ".xlsx" });
+			Assert.Equal("../PrintReport/Daily_Production_Higher_Capacity.xlsx", url);
+			Assert.Contains(higher + "|Desc " + higher + "|" + hBatch + "|3|1", Cells(site, url));
 
 			site.Call("/MemberPages/GetRptDailyProduction_Portable_Higher_Capacity.aspx/DeleteRecord", new { Date = Today, ItemType = "Higher Capacity" });
 			Assert.Equal(0L, Convert.ToInt64(Site.Scalar("SELECT COUNT(*) FROM InternalTestRecords WHERE BatchNo = @b", "@b", hBatch)));
