@@ -43,6 +43,12 @@ namespace GARROVO.Tests
 			return role;
 		}
 
+		/// <summary>The signed-in user's rights on a form, as the master page asks them.</summary>
+		private static JToken Rights(Site site, string formId)
+		{
+			return JObject.Parse((string)site.Call("/WebService/RoleRights.asmx/GetAdvanceUserRights", new { FormId = formId }))["Master"][0];
+		}
+
 		private static bool SignsIn(string user, string password)
 		{
 			return new Site().SignIn(user, password).Address.AbsolutePath.EndsWith("/MemberPages/WelcomePage.aspx");
@@ -144,15 +150,15 @@ namespace GARROVO.Tests
 
 			AddUser(site, user, "pw1", other);
 			Site member = new Site().SignIn(user, "pw1");
-			JToken rights = JObject.Parse((string)member.Call("/WebService/RoleRights.asmx/GetAdvanceUserRights", new { FormId = "/AdminPages/RoleRights.aspx" }))["Master"][0];
+			JToken rights = Rights(member, "/AdminPages/RoleRights.aspx");
 			Assert.Equal("Y", (string)rights["Acc"]);
 			Assert.Equal("N", (string)rights["Ins"]);
 
 			// the master page asks the rights of the form the page names in hFormId: none on ItemMaster for the member, all for admin
 			member.Get("/MemberPages/ItemMaster.aspx");
 			Assert.Contains("GetAdvanceUserRights", member.Html);
-			Assert.Equal("N", (string)JObject.Parse((string)member.Call("/WebService/RoleRights.asmx/GetAdvanceUserRights", new { FormId = member.Field("hFormId") }))["Master"][0]["Acc"]);
-			Assert.Equal("Y", (string)JObject.Parse((string)site.Call("/WebService/RoleRights.asmx/GetAdvanceUserRights", new { FormId = member.Field("hFormId") }))["Master"][0]["Acc"]);
+			Assert.Equal("N", (string)Rights(member, member.Field("hFormId"))["Acc"]);
+			Assert.Equal("Y", (string)Rights(site, member.Field("hFormId"))["Acc"]);
 		}
 
 		[Fact]
