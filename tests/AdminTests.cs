@@ -108,6 +108,14 @@ namespace GARROVO.Tests
 			Assert.Equal("Admin,", Site.Scalar("SELECT Role FROM Users WHERE SrNo = @s", "@s", srNo));
 			Assert.False(SignsIn(user, "pw1"));
 			Assert.True(SignsIn(renamed, "pw2"));
+
+			// a name that another user holds is refused, and the edited user keeps his sign-in
+			long other = AddUser(site, user, "pw3", "User");
+			site.Get("/AdminPages/UsersMasterEdit.aspx?SrNo=" + other);
+			site.Post(new Dictionary<string, string> { { "txtUserName", renamed }, { "txtPassword", "pw4" }, { "txtConfirmPassword", "pw4" }, { "btnSave", "Save" } });
+			Assert.Contains("User Name Already Exists", site.Html);
+			Assert.True(SignsIn(user, "pw3"));
+			Assert.True(SignsIn(renamed, "pw2"));
 		}
 
 		[Fact]

@@ -7,6 +7,7 @@ using MySqlConnector;
 using System.Data;
 using System.Web.UI.WebControls;
 using System.Web.Security;
+using System.Text.RegularExpressions;
 using GARROVO.MyControls;
 
 namespace GARROVO.AdminPages
@@ -44,7 +45,19 @@ namespace GARROVO.AdminPages
 
                 Records.UsersRecord c = new Records.UsersRecord(SrNo);
                 MembershipUser u = Membership.GetUser(c.UserName.ToString());              
-                Membership.DeleteUser(u.UserName,true);
+                MembershipUser taken = Membership.GetUser(txtUserName.Text);
+                if (taken != null && (u == null || taken.UserName != u.UserName))
+                {
+                    throw new Exception("User Name Already Exists........");
+                }
+                if (txtPassword.Text.Length < Membership.MinRequiredPasswordLength
+                    || txtPassword.Text.Count(ch => !char.IsLetterOrDigit(ch)) < Membership.MinRequiredNonAlphanumericCharacters
+                    || (!string.IsNullOrEmpty(Membership.PasswordStrengthRegularExpression) && !Regex.IsMatch(txtPassword.Text, Membership.PasswordStrengthRegularExpression)))
+                {
+                    throw new Exception("PassWord does not meet the rules........");
+                }
+                if (u != null)
+                    Membership.DeleteUser(u.UserName,true);
                
 
                 Membership.CreateUser(txtUserName.Text, txtPassword.Text, txtEmail.Text);
