@@ -23,14 +23,14 @@ namespace GARROVO.MyControls
             if (dt.Contains("end") && dt.Contains("month")) return new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1).AddMonths(1).AddDays(-1);
             if (dt.Contains("start") && dt.Contains("month")) return new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
 
-            if (dt.Contains("end") && dt.Contains("finyear")) return new DateTime(DateTime.Now.Year + 1, 3, 31);
-            if (dt.Contains("star") && dt.Contains("finyear")) return new DateTime(DateTime.Now.Year, 4, 1);
+            if (dt.Contains("end") && dt.Contains("finyear")) return new DateTime(DateTime.Now.Month >= 4 ? DateTime.Now.Year + 1 : DateTime.Now.Year, 3, 31);
+            if (dt.Contains("star") && dt.Contains("finyear")) return new DateTime(DateTime.Now.Month >= 4 ? DateTime.Now.Year : DateTime.Now.Year - 1, 4, 1);
 
             if (dt.Contains("end") && dt.Contains("year")) return new DateTime(DateTime.Now.Year, 12, 31);
             if (dt.Contains("star") && dt.Contains("year")) return new DateTime(DateTime.Now.Year, 1, 1);
 
             if (dt.Length <= 2) return new DateTime(DateTime.Now.Year, DateTime.Now.Month, int.Parse(dt));
-            if (dt.Length == 4) return new DateTime(int.Parse(dt), DateTime.Now.Month, DateTime.Now.Day);
+            if (dt.Length == 4 && !dt.Contains("/")) return new DateTime(int.Parse(dt), DateTime.Now.Month, DateTime.Now.Day);
             if (dt.Length >= 2 && dt.Length <= 5) { dt = dt + "/" + DateTime.Now.Year; return dt.ConvertToDateTime(DefaultDateIfError); }
 
             if (dtFormat.Length == 0) dtFormat = new string[] { "d/M/yyyy", "d/M/yy", "M/d/yyyy", "M/d/yy", "yyyyMMdd", "yyyyMMdd h:m", "d/M/yyyy h:m", "d/M/yy h:m", "M/d/yyyy h:m", "M/d/yy h:m" };
