@@ -11,8 +11,7 @@ namespace GARROVO.MyControls
         public static string ReplaceXML_LT_GT(string input, string xmlData)
         {
             Regex regex = new Regex(xmlData);
-            Match match = regex.Match(input);
-            string newTool = Regex.Replace(input, xmlData, match.Value.Replace("<", "&lt;").Replace(">", "&gt;"));
+            string newTool = regex.Replace(input, m => m.Value.Replace("<", "&lt;").Replace(">", "&gt;"));
             return newTool;
         }
     }
