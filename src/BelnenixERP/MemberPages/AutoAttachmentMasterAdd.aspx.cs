@@ -35,7 +35,12 @@ namespace GARROVO.MemberPages
                     return;
                 }
                 string fName, fPath;
-                fName = FileUpload1.FileName;  
+                fName = SafeFileName(FileUpload1.FileName);
+                if (Array.IndexOf(BlockedExtensions, Path.GetExtension(fName).ToLowerInvariant()) >= 0)
+                {
+                    ShowMessage("File Type Not Allowed...", "error", "", "");
+                    return;
+                }
                 fPath = "~/Attachments/" + fName;
                 FileUpload1.PostedFile.SaveAs(Server.MapPath(fPath));   
                 AutoAttachmentRecord Record = new AutoAttachmentRecord();
@@ -69,6 +74,16 @@ namespace GARROVO.MemberPages
 
         public void ClearData()
         {
+        }
+
+        internal static readonly string[] BlockedExtensions = { ".aspx", ".asp", ".ashx", ".asmx", ".asax", ".ascx", ".axd", ".master", ".svc", ".soap", ".rem", ".xamlx", ".cshtml", ".vbhtml", ".config", ".cer", ".asa", ".cdx", ".shtml", ".shtm", ".stm", ".php", ".exe", ".dll", ".bat", ".cmd", ".ps1", ".cs", ".vb" };
+
+        internal static string SafeFileName(string name)
+        {
+            name = Path.GetFileName(name ?? "");
+            foreach (char c in Path.GetInvalidFileNameChars())
+                name = name.Replace(c, '_');
+            return name.TrimEnd('.', ' ');
         }
 
         protected void btnCancel_Click(object sender, EventArgs e)
