@@ -91,7 +91,7 @@ namespace GARROVO.MemberPages
                         sheet_Report.Calculate();
                         workbook.Worksheets.ActiveWorksheet = sheet_Report;
                         strRptFilePath1 = "DailyProductionSummaryReport" + ExportOption;
-                        strRptFilePath1 = strRptFilePath1.Replace("/", "_");
+                        strRptFilePath1 = strRptFilePath1.Replace("/", "_").Replace("\\", "_");
                         workbook.Save(HttpContext.Current.Server.MapPath("~/PrintReport/" + strRptFilePath1));
                     }
                     else
