@@ -22,6 +22,9 @@ namespace GARROVO.MemberPages
                 {
                     GroupId = Request.QueryString["GroupId"];
 
+                    if (string.IsNullOrEmpty(GroupId) || GroupId.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) >= 0 || GroupId.Trim('.').Length == 0)
+                        throw new Exception("Invalid file path...!");
+
                     string reportsPath = Server.MapPath("~/TmplGroup/" + GroupId);
 
                     if (!System.IO.Directory.Exists(reportsPath))
