@@ -166,6 +166,8 @@ namespace GARROVO.MemberPages
                     if (Res.ResultDS.Tables["Master"].Rows.Count > 0)
                     {
                         //Get Group Path
+                        if (GroupID.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || GroupID.Trim('.').Length == 0)
+                            throw new Exception("Invalid Group Id.");
                         string path = Server.MapPath("~/TmplGroup/") + GroupID + "/";
 
                         //Delete Directory if exists
