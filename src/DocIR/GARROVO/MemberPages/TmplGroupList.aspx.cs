@@ -56,6 +56,8 @@ namespace GARROVO.MemberPages
             
             try
             {
+                if (string.IsNullOrEmpty(GroupId) || GroupId.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || GroupId.Trim('.').Length == 0)
+                    throw new Exception("Invalid Group Id.");
                 LibResult Res = DataProviders.TmplGroupPageDataProvider.DeleteData(Int64.Parse(SrNo), System.Web.HttpContext.Current.User.Identity.Name, "", System.Web.HttpContext.Current.Request.UserHostAddress);
                 string path = System.Web.HttpContext.Current.Server.MapPath("~/TmplGroup/" + GroupId);
                 string[] Files = Directory.Exists(path) ? Directory.GetFiles(path) : new string[0];
