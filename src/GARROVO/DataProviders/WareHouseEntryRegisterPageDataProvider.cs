@@ -34,7 +34,7 @@ namespace DataProviders
             var db = new SqlDatabase(dbConnectionString);
             try
             {
-                var dbCommand = db.GetStoredProcCommand("usp_SelectWareHouseEntryRegister", BarCode);
+                var dbCommand = db.GetStoredProcCommand("usp_SelectWareHouseEntryRegister", BarCode, DBNull.Value);
                 dbCommand.CommandTimeout = 0;
                 db.LoadDataSet(dbCommand, ds, TblNames);
             }
