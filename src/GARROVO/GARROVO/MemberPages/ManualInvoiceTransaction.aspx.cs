@@ -27,6 +27,11 @@ namespace GARROVO.MemberPages {
         private string FuseMode;
         private string WareHouseID = "";
 
+        private bool IsInsideFolder(string path, string folder) {
+            string root = Path.GetFullPath(Server.MapPath(folder)).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
+            return Path.GetFullPath(path).TrimEnd(Path.DirectorySeparatorChar).StartsWith(root, StringComparison.OrdinalIgnoreCase);
+        }
+
         protected void Page_Load(object sender, EventArgs e) {
 
             WareHouseID = Session["SelectedWareHouseID"].ToString();
@@ -76,7 +81,7 @@ namespace GARROVO.MemberPages {
                     throw new Exception(lrs.ErrorException.Message);
 
                 string isFilesExist = Server.MapPath("~/IIRInvoices/" + this.txtInvoiceNo.Text.Replace("/", "_").Replace("%", "_"));
-                if (Directory.Exists(isFilesExist)) {
+                if (IsInsideFolder(isFilesExist, "~/IIRInvoices") && Directory.Exists(isFilesExist)) {
                     Directory.Delete(isFilesExist, true);
                 }
 
@@ -156,6 +161,9 @@ namespace GARROVO.MemberPages {
                         }
                         // check file is exist or not
                         string FilePath = "~/IIRInvoices/" + txtInvoiceNo.Text.Replace("/", "_").Replace("%", "_") + "/" + this.BSbtninfo.Value.ToString();
+                        if (!IsInsideFolder(Server.MapPath(FilePath), "~/IIRInvoices")) {
+                            throw new Exception("Invalid File Name...");
+                        }
 
                         this.BSbtninfo.PostedFile.SaveAs(Server.MapPath(FilePath));
 
@@ -567,6 +575,9 @@ namespace GARROVO.MemberPages {
 
                         // Source File path
                         string Source_FilePath = Server.MapPath("~/Attachments/" + FilePath[i]);
+                        if (!IsInsideFolder(Source_FilePath, "~/Attachments") || !IsInsideFolder(Server.MapPath(Upload_FilePath), "~/IIRInvoices")) {
+                            throw new Exception("Invalid File Name...");
+                        }
 
                         dr["ID"] = maxID + 1;
                         dr["FileName"] = Textarr[i];
