@@ -152,6 +152,12 @@ namespace GARROVO.Tests
 			Assert.Equal("ABC6", (string)items[0]["BatchNoPrefix"]);
 			JArray customers = JArray.Parse(site.Get("/HelpPage.aspx?HelpTag=CustCodeConsignee&term=C001"));
 			Assert.Equal("Safety Supplies Ltd", (string)customers[0]["CustName"]);
+
+			string code = Site.Unique("IT");
+			site.Get("/MemberPages/ItemMasterAdd.aspx");
+			site.Post(new Dictionary<string, string> { { "txtItemCode", code }, { "txtItemDesc", "Hose 1/2\" \\ reel" }, { "txtBatchSize", "50" },
+				{ "txtCapacity", "4.5" }, { "txtItemType", "Portable" }, { "txtHLDPrefix", "HLD1" }, { "txtSoftwareRemarks", "sw" }, { "btnSave", "Save" } });
+			Assert.Equal("Hose 1/2\" \\ reel", (string)JArray.Parse(site.Get("/HelpPage.aspx?HelpTag=ItemCode&term=" + code))[0]["ItemDesc"]);
 		}
 
 		[Fact]

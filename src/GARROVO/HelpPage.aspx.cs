@@ -61,7 +61,7 @@ namespace GARROVO
 
                     while (read.Read())
                     {
-                        strData = strData + "{" + string.Format("\"ItemCode\":\"{0}\",\"ItemDesc\":\"{1}\",\"BatchNoPrefix\":\"{2}\"", read.GetValue(0).ToString(), read.GetValue(1).ToString(), read.GetValue(2).ToString()) + "},";
+                        strData = strData + "{" + string.Format("\"ItemCode\":\"{0}\",\"ItemDesc\":\"{1}\",\"BatchNoPrefix\":\"{2}\"", HttpUtility.JavaScriptStringEncode(read.GetValue(0).ToString()), HttpUtility.JavaScriptStringEncode(read.GetValue(1).ToString()), HttpUtility.JavaScriptStringEncode(read.GetValue(2).ToString())) + "},";
                     }
 
                     read.Close();
@@ -78,7 +78,7 @@ namespace GARROVO
 
                     while (read.Read())
                     {
-                        strData = strData + "{" + string.Format("\"ItemCode\":\"{0}\"", read.GetValue(0).ToString()) + "},";
+                        strData = strData + "{" + string.Format("\"ItemCode\":\"{0}\"", HttpUtility.JavaScriptStringEncode(read.GetValue(0).ToString())) + "},";
                     }
 
                     read.Close();
@@ -130,7 +130,7 @@ namespace GARROVO
 
                     while (read.Read())
                     {
-                        strData = strData + "{" + string.Format("\"BatchNo\":\"{0}\",\"ItemCode\":\"{1}\",\"IsTCGenerated\":\"{2}\"", read.GetValue(0).ToString(), read.GetValue(1).ToString(), read.GetValue(2).ToString()) + "},";
+                        strData = strData + "{" + string.Format("\"BatchNo\":\"{0}\",\"ItemCode\":\"{1}\",\"IsTCGenerated\":\"{2}\"", HttpUtility.JavaScriptStringEncode(read.GetValue(0).ToString()), HttpUtility.JavaScriptStringEncode(read.GetValue(1).ToString()), HttpUtility.JavaScriptStringEncode(read.GetValue(2).ToString())) + "},";
                     }
 
                     read.Close();
@@ -147,7 +147,7 @@ namespace GARROVO
 
                     while (read.Read())
                     {
-                        strData = strData + "{" + string.Format("\"BatchNo\":\"{0}\",\"ItemCode\":\"{1}\"", read.GetValue(0).ToString(), read.GetValue(1).ToString()) + "},";
+                        strData = strData + "{" + string.Format("\"BatchNo\":\"{0}\",\"ItemCode\":\"{1}\"", HttpUtility.JavaScriptStringEncode(read.GetValue(0).ToString()), HttpUtility.JavaScriptStringEncode(read.GetValue(1).ToString())) + "},";
                     }
 
                     read.Close();
@@ -165,7 +165,7 @@ namespace GARROVO
 
                     while (read.Read())
                     {
-                        strData = strData + "{" + string.Format("\"BatchNo\":\"{0}\",\"ItemCode\":\"{1}\",\"IsTCGenerated\":\"{2}\"", read.GetValue(0).ToString(), read.GetValue(1).ToString(), read.GetValue(2).ToString()) + "},";
+                        strData = strData + "{" + string.Format("\"BatchNo\":\"{0}\",\"ItemCode\":\"{1}\",\"IsTCGenerated\":\"{2}\"", HttpUtility.JavaScriptStringEncode(read.GetValue(0).ToString()), HttpUtility.JavaScriptStringEncode(read.GetValue(1).ToString()), HttpUtility.JavaScriptStringEncode(read.GetValue(2).ToString())) + "},";
                     }
 
                     read.Close();
@@ -183,7 +183,7 @@ namespace GARROVO
 
                     while (read.Read())
                     {
-                        strData = strData + "{" + string.Format("\"BatchNo\":\"{0}\",\"ItemCode\":\"{1}\",\"IsTCGenerated\":\"{2}\"", read.GetValue(0).ToString(), read.GetValue(1).ToString(), read.GetValue(2).ToString()) + "},";
+                        strData = strData + "{" + string.Format("\"BatchNo\":\"{0}\",\"ItemCode\":\"{1}\",\"IsTCGenerated\":\"{2}\"", HttpUtility.JavaScriptStringEncode(read.GetValue(0).ToString()), HttpUtility.JavaScriptStringEncode(read.GetValue(1).ToString()), HttpUtility.JavaScriptStringEncode(read.GetValue(2).ToString())) + "},";
                     }
 
                     read.Close();
@@ -346,7 +346,7 @@ namespace GARROVO
 
                     while (read.Read())
                     {
-                        strData = strData + "{" + string.Format("\"ItemCode\":\"{0}\",\"ItemDesc\":\"{1}\"", read.GetValue(0).ToString(), read.GetValue(1).ToString()) + "},";
+                        strData = strData + "{" + string.Format("\"ItemCode\":\"{0}\",\"ItemDesc\":\"{1}\"", HttpUtility.JavaScriptStringEncode(read.GetValue(0).ToString()), HttpUtility.JavaScriptStringEncode(read.GetValue(1).ToString())) + "},";
                     }
 
                     read.Close();
@@ -363,7 +363,7 @@ namespace GARROVO
 
                     while (read.Read())
                     {
-                        strData = strData + "{" + string.Format("\"ItemType\":\"{0}\"", read.GetValue(0).ToString()) + "},";
+                        strData = strData + "{" + string.Format("\"ItemType\":\"{0}\"", HttpUtility.JavaScriptStringEncode(read.GetValue(0).ToString())) + "},";
                     }
 
                     read.Close();
@@ -398,7 +398,7 @@ namespace GARROVO
 
                     while (read.Read())
                     {
-                        strData = strData + "{" + string.Format("\"ItemCode\":\"{0}\",\"ItemName\":\"{1}\"", read.GetValue(0).ToString(), read.GetValue(1).ToString()) + "},";
+                        strData = strData + "{" + string.Format("\"ItemCode\":\"{0}\",\"ItemName\":\"{1}\"", HttpUtility.JavaScriptStringEncode(read.GetValue(0).ToString()), HttpUtility.JavaScriptStringEncode(read.GetValue(1).ToString())) + "},";
                     }
 
                     read.Close();
