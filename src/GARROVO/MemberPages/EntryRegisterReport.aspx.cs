@@ -54,9 +54,10 @@ namespace GARROVO.MemberPages
 
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                hdbinddata.Value = "";
+                ShowMessage(ex.Message, "error");
             }
         }
 
