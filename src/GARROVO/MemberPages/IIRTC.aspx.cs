@@ -60,7 +60,7 @@ namespace GARROVO.MemberPages
                         }
                         else
                         {
-                            throw _LibResult.ErrorException;
+                            throw new Exception("No Detail Found For This Batch...");
                         }
                     }
                 }
