@@ -50,7 +50,7 @@ namespace GARROVO.MemberPages
                 {
                     json = JsonConvert.SerializeObject(dataTable);
                 }
-                else
+                else if (result.HasError)
                     throw result.ErrorException;
             }
             catch (Exception ex)
