@@ -120,6 +120,7 @@ namespace GARROVO.MemberPages
             catch (Exception ex)
             {
                 res = new LibResult(ex, null);
+                throw new Exception(ex.Message);
             }
         }
 
