@@ -101,7 +101,7 @@ namespace GARROVO.Tests
 			Assert.Equal(2, (int)line["Qty"]);
 
 			JToken url = site.Call("/MemberPages/PackingListDispatchRegisterDetailsReport.aspx/PrintReport", new { FromDate = From, ToDate = To });
-			Assert.Equal("../ExcelReports/PackingListDispatchRegisterDetailsReport.xlsx", (string)url);
+			Assert.Matches(@"^\.\./ExcelReports/PackingListDispatchRegisterDetailsReport_[0-9a-f]{32}\.xlsx$", (string)url);
 			IXLWorksheet ws = Sheet(site, url, "Report");
 			Assert.Contains("For The Period From : " + From, ws.Cell(2, 1).GetString());
 			Assert.Contains(ws.RowsUsed(), r => r.Cell(2).GetString() == bill && r.Cell(12).GetString() == item);

@@ -93,7 +93,7 @@ namespace GARROVO.MemberPages
                             ews.Columns[i].AutoFit();
                         ews.Calculate();
                         file.Worksheets.ActiveWorksheet = ews;
-                        filename = "PackingListDispatchRegisterDetailsReport.xlsx";
+                        filename = "PackingListDispatchRegisterDetailsReport_" + Guid.NewGuid().ToString("N") + ".xlsx";
                         filename = filename.Replace("/", "_");
                         file.Save(HttpContext.Current.Server.MapPath("~/ExcelReports/" + filename));
                     }
