@@ -54,7 +54,7 @@ namespace GARROVO.MemberPages
             {
                 DataSet ds = new DataSet("dsTmp");
 
-                LibResult lib = ULEntryRegisterPageDataProvider.SelectData(DateTime.Parse(txtFromDate.Text), DateTime.Parse(txtToDate.Text),txtCustCode.Text, txtItemCode.Text, txtSrNoFrom.Text,txtSrNoTo.Text,txtHardPunchNoPrefix.Text,txtBatchNo.Text, txtSoNo.Text,ds, "ULEntryRegister");
+                LibResult lib = ULEntryRegisterPageDataProvider.SelectData(MyExtensions.ParseDate(txtFromDate.Text, "dd-MM-yyyy"), MyExtensions.ParseDate(txtToDate.Text, "dd-MM-yyyy"),txtCustCode.Text, txtItemCode.Text, txtSrNoFrom.Text,txtSrNoTo.Text,txtHardPunchNoPrefix.Text,txtBatchNo.Text, txtSoNo.Text,ds, "ULEntryRegister");
 
                 if (ds.Tables["ULEntryRegister"].Rows.Count > 0)
                 {
