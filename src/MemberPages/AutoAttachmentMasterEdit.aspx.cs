@@ -63,7 +63,9 @@ namespace GARROVO.MemberPages
                 }
                 else
                 {
-                    FilePath = FileUpload1.FileName;
+                    FilePath = AutoAttachmentMasterAdd.SafeFileName(FileUpload1.FileName);
+                    if (Array.IndexOf(AutoAttachmentMasterAdd.BlockedExtensions, System.IO.Path.GetExtension(FilePath).ToLowerInvariant()) >= 0)
+                        throw new Exception("File Type Not Allowed...");
                     string Virpath = "~/Attachments/" + FilePath;
                     FileUpload1.PostedFile.SaveAs(Server.MapPath(Virpath));
                 }
