@@ -41,7 +41,9 @@ namespace GARROVO.MemberPages
                     else
                     {
                         string strFolder = HttpContext.Current.Server.MapPath("~/IIRInvoices/" + InvoiceNo.Replace("/", "_").Replace("%", "_"));
-                        if (System.IO.Directory.Exists(strFolder))
+                        string strRoot = System.IO.Path.GetFullPath(HttpContext.Current.Server.MapPath("~/IIRInvoices/")).TrimEnd('\\', '/');
+                        string strParent = System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(strFolder).TrimEnd('\\', '/'));
+                        if (string.Equals(strParent, strRoot, StringComparison.OrdinalIgnoreCase) && System.IO.Directory.Exists(strFolder))
                         {
                             System.IO.Directory.Delete(strFolder,true);
                         }
