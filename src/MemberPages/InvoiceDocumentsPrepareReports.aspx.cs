@@ -133,7 +133,7 @@ namespace GARROVO.MemberPages
                         ws.Calculate();
 
                         sFileName = "InvoiceDocumentsPrepareReports" + UUID + DateTime.Now.ToString("ddMMyyyy") + ".xlsx";
-                        sFileName = sFileName.Replace("/", "_");
+                        sFileName = sFileName.Replace("/", "_").Replace("\\", "_");
                         ef.Save(HttpContext.Current.Server.MapPath("~/ExcelReports/" + sFileName));
                     }
                     else throw oRes.ErrorException;
