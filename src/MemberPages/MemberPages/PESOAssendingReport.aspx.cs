@@ -75,7 +75,8 @@ namespace GARROVO.MemberPages
                     foreach (DataRow drItem in dsTmp.Tables["ItemDt"].Rows)
                     {
                         CurItemCode = drItem["ItemCode"].ToString();
-                        DataTable dt = dsTmp.Tables["PESODT"].AsEnumerable().Where(p => p.Field<string>("ItemCode") == CurItemCode).OrderBy(p => p.Field<string>("HardPunch_CCOENo")).CopyToDataTable();
+                        List<DataRow> dtRows = dsTmp.Tables["PESODT"].AsEnumerable().Where(p => p.Field<string>("ItemCode") == CurItemCode).OrderBy(p => p.Field<string>("HardPunch_CCOENo")).ToList();
+                        DataTable dt = dtRows.Count > 0 ? dtRows.CopyToDataTable() : dsTmp.Tables["PESODT"].Clone();
                         if (dt.Rows.Count > 0)
                         {
                        
