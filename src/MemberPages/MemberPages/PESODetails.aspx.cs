@@ -85,7 +85,9 @@ namespace GARROVO.MemberPages
                         hdToMail.Value = "";
                     }
                     ShowMessage("Update Successfully", "info", "", "");
-                }             
+                }
+                else
+                    throw result.ErrorException;
             }
             catch (Exception ex)
             {
