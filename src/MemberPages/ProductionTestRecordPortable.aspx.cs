@@ -124,7 +124,7 @@ namespace GARROVO.MemberPages
                             ef.Worksheets.ActiveWorksheet = ws;
 
                             FileName = "ProductionTestRecordPortableReport" + ExportOption;
-                            FileName = FileName.Replace("/", "_");
+                            FileName = FileName.Replace("/", "_").Replace("\\", "_").Replace(":", "_");
                             ef.Save(HttpContext.Current.Server.MapPath("~/PrintReport/" + FileName));
                         }
                         else
