@@ -116,8 +116,8 @@ namespace GARROVO.MemberPages
                         ws.Calculate();
                         ef.Worksheets.ActiveWorksheet = ws;
 
-                        FileName = "ULEntryRegisterReport" + RptExt;
-                        FileName = FileName.Replace("/", "_");
+                        FileName = "ULEntryRegisterReport" + UUID + RptExt;
+                        FileName = FileName.Replace("/", "_").Replace("\\", "_");
                         ef.Save(HttpContext.Current.Server.MapPath("~/ExcelReports/" + FileName));
                     }
 
