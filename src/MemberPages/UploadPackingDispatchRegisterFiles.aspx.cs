@@ -46,7 +46,7 @@ namespace GARROVO.MemberPages
                     string path = Server.MapPath("~/PackingDispatchRegisterDocument");
                     if (!Directory.Exists(path)) Directory.CreateDirectory(path);
 
-                    path = Path.Combine(path, hdCustCode.Value.Replace("-", "_").Replace("/", "_") + "_" + hdBillNo.Value.Replace("-", "_").Replace("/", "_"));
+                    path = Path.Combine(path, hdCustCode.Value.Replace("-", "_").Replace("/", "_").Replace("\\", "_").Replace(":", "_") + "_" + hdBillNo.Value.Replace("-", "_").Replace("/", "_").Replace("\\", "_").Replace(":", "_"));
                     if (!Directory.Exists(path)) Directory.CreateDirectory(path);
 
                     for (int i = 0; i < Request.Files.Count; i++)
@@ -129,7 +129,7 @@ namespace GARROVO.MemberPages
                         string path = Server.MapPath("~/PackingDispatchRegisterDocument");
                         if (!Directory.Exists(path)) Directory.CreateDirectory(path);
 
-                        path = Path.Combine(path, hdCustCode.Value.Replace("-", "_").Replace("/", "_") + "_" + hdBillNo.Value.Replace("-", "_").Replace("/", "_"));
+                        path = Path.Combine(path, hdCustCode.Value.Replace("-", "_").Replace("/", "_").Replace("\\", "_").Replace(":", "_") + "_" + hdBillNo.Value.Replace("-", "_").Replace("/", "_").Replace("\\", "_").Replace(":", "_"));
                         if (!Directory.Exists(path)) Directory.CreateDirectory(path);
 
                         ef.Save(Path.Combine(path, FileName));
