@@ -21,7 +21,7 @@ namespace DataProviders
            DataSet ds = new DataSet();
             try
             {
-                DBCommandWrapper dbcw = database.GetStoredProcCommand("usp_SelectItemMastersAll");
+                DBCommandWrapper dbcw = database.GetStoredProcCommand("usp_SelectAutoAttachmentMastersAll");
                 database.LoadDataSet(dbcw, ds, "ItemMaster");
                 return ds.Tables[0];
             }
