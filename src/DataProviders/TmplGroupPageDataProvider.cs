@@ -133,5 +133,11 @@ namespace DataProviders
 			return Result;
 		}
 
+
+		// A group's files stand in ~/TmplGroup/<GroupId>, so the id must be a plain folder name.
+		public static bool IsFolderName(string GroupId)
+		{
+			return !string.IsNullOrEmpty(GroupId) && GroupId.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) < 0 && GroupId.Trim('.').Length > 0;
+		}
 	}
 }

@@ -22,7 +22,7 @@ namespace GARROVO.MemberPages
                 {
                     GroupId = Request.QueryString["GroupId"];
 
-                    if (string.IsNullOrEmpty(GroupId) || GroupId.IndexOfAny(System.IO.Path.GetInvalidFileNameChars()) >= 0 || GroupId.Trim('.').Length == 0)
+                    if (!DataProviders.TmplGroupPageDataProvider.IsFolderName(GroupId))
                         throw new Exception("Invalid file path...!");
 
                     string reportsPath = Server.MapPath("~/TmplGroup/" + GroupId);

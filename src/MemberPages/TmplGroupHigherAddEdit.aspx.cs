@@ -166,7 +166,7 @@ namespace GARROVO.MemberPages
                     if (Res.ResultDS.Tables["Master"].Rows.Count > 0)
                     {
                         //Get Group Path
-                        if (GroupID.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || GroupID.Trim('.').Length == 0)
+                        if (!DataProviders.TmplGroupPageDataProvider.IsFolderName(GroupID))
                             throw new Exception("Invalid Group Id.");
                         string path = Server.MapPath("~/TmplGroup/") + GroupID + "/";
 

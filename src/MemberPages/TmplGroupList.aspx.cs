@@ -56,7 +56,7 @@ namespace GARROVO.MemberPages
             
             try
             {
-                if (string.IsNullOrEmpty(GroupId) || GroupId.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0 || GroupId.Trim('.').Length == 0)
+                if (!DataProviders.TmplGroupPageDataProvider.IsFolderName(GroupId))
                     throw new Exception("Invalid Group Id.");
                 LibResult Res = DataProviders.TmplGroupPageDataProvider.DeleteData(Int64.Parse(SrNo), System.Web.HttpContext.Current.User.Identity.Name, "", System.Web.HttpContext.Current.Request.UserHostAddress);
                 string path = System.Web.HttpContext.Current.Server.MapPath("~/TmplGroup/" + GroupId);
