@@ -4441,8 +4441,8 @@ namespace Pelrifen {
                 this.columnOutPunch_10 = base.Columns.Add("OutPunch_10", typeof(string));
                 this.columnLateInMinute_10 = base.Columns.Add("LateInMinute_10", typeof(decimal));
                 this.columnEarlyOutMinute_10 = base.Columns.Add("EarlyOutMinute_10", typeof(decimal));
-                this.columnActualShift_10 = base.Columns.Add("ActualShift_10", typeof(decimal));
-                this.columnStatus_10 = base.Columns.Add("Status_10", typeof(decimal));
+                this.columnActualShift_10 = base.Columns.Add("ActualShift_10", typeof(string));
+                this.columnStatus_10 = base.Columns.Add("Status_10", typeof(string));
                 this.columnInPunch_11 = base.Columns.Add("InPunch_11", typeof(string));
                 this.columnOutPunch_11 = base.Columns.Add("OutPunch_11", typeof(string));
                 this.columnLateInMinute_11 = base.Columns.Add("LateInMinute_11", typeof(decimal));
