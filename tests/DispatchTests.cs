@@ -141,6 +141,7 @@ namespace GARROVO.Tests
 			SaveBill(site, cust, bill);
 			site.Get("/MemberPages/UploadPackingDispatchRegisterFiles.aspx?CustCode=" + cust + "&BillNo=" + bill);
 			Assert.Contains("Please Select File..", PostFiles(site, "ctl00$ContentPlaceHolder1$btnUpload"));
+			Assert.Contains("File Type Not Allowed...", PostFiles(site, "ctl00$ContentPlaceHolder1$btnUpload", "notes.aspx"));
 			site.Post(new Dictionary<string, string> { { "__EVENTTARGET", "ctl00$ContentPlaceHolder1$btnSendEmail" } });
 			Assert.Contains("Email Address not Found...", site.Html);
 			Assert.Equal("N", Site.Scalar("SELECT EmailStatus FROM PackingListDispatchRegister WHERE BillNo = @b", "@b", bill));

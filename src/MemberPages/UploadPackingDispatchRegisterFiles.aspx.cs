@@ -54,7 +54,9 @@ namespace GARROVO.MemberPages
                         HttpPostedFile file = Request.Files[i];
                         if (file.ContentLength > 0)
                         {
-                            string fileName = Path.GetFileName(file.FileName);
+                            string fileName = AutoAttachmentMasterAdd.SafeFileName(file.FileName);
+                            if (Array.IndexOf(AutoAttachmentMasterAdd.BlockedExtensions, Path.GetExtension(fileName).ToLowerInvariant()) >= 0)
+                                throw new Exception("File Type Not Allowed...");
                             file.SaveAs(Path.Combine(path, fileName));
                         }
                     }
