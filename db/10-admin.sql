@@ -227,8 +227,8 @@ BEGIN
 END //
 DELIMITER ;
 
--- Seed: the administrator's row, the menu (the administration pages, then one row per form id the pages write into the master's hFormId),
--- and all rights on them for role Admin.
+-- Seed: the administrator's row, the menu (the administration pages, then one row per form id the pages write into the master's hFormId,
+-- and TmplGroupBrowser's, whose Ins, Upd and Del rights give its file manager full permission), and all rights on them for role Admin.
 INSERT INTO Users (OrgId, UserName, Role, BranchId, Email, Mobile, OtherData, UserId, ModifiedTime, IPAddress) VALUES
 	('RI', 'admin', 'Admin,', '', 'admin@garrovo.local', '', '', 'admin', NOW(), '127.0.0.1');
 INSERT INTO Menu (MenuId, MenuName, FormId) VALUES
@@ -273,6 +273,7 @@ INSERT INTO Menu (MenuId, MenuName, FormId) VALUES
 	(39, 'PackingListDispatchRegisterAddEdit', '/MemberPages/PackingListDispatchRegisterAddEdit.aspx'),
 	(40, 'PackingListDispatchRegisterDetailsReport', '/MemberPages/PackingListDispatchRegisterDetailsReport.aspx'),
 	(41, 'UploadPackingDispatchRegisterFiles', '/MemberPages/UploadPackingDispatchRegisterFiles.aspx'),
-	(42, 'GetRptDailyProductionSummary', '/MemberPages/GetRptDailyProductionSummary.aspx');
+	(42, 'GetRptDailyProductionSummary', '/MemberPages/GetRptDailyProductionSummary.aspx'),
+	(43, 'TmplGroupBrowser', '/MemberPages/TmplGroupBrowser.aspx');
 INSERT INTO RoleRights (OrgId, RoleId, MenuId, RightsFlag, OtherData, UserId, ModifiedTime, IPAddress)
 	SELECT 'RI', 'Admin', MenuId, 'YYYYYYY', '', 'admin', NOW(), '127.0.0.1' FROM Menu;

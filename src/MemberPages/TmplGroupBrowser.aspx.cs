@@ -33,7 +33,11 @@ namespace GARROVO.MemberPages
                     fileManager.RootFolders[0].Location = (Location)reportsPath;
                     fileManager.RootFolders[0].Name = GroupId;
                     
-                    if (Request.QueryString["Permission"] == "Full")
+                    LibCommon.LibResult rights = DataProviders.AdvanceRoleRightsPageDataProvider.GetAdvanceUserRights("/MemberPages/TmplGroupBrowser.aspx", User.Identity.Name, "RI", new System.Data.DataSet(), "Master");
+                    if (rights.HasError)
+                        throw rights.ErrorException;
+
+                    if (Request.QueryString["Permission"] == "Full" && rights.ResultDS.Tables["Master"].Select("Ins = 'Y' AND Upd = 'Y' AND Del = 'Y'").Length > 0)
                         fileManager.RootFolders[0].AccessControls[0].AllowedPermissions=FileManagerPermissions.All;
                     else
                         fileManager.RootFolders[0].AccessControls[0].AllowedPermissions = FileManagerPermissions.View | FileManagerPermissions.Download | FileManagerPermissions.Print | FileManagerPermissions.CopyToClipboard;
