@@ -215,6 +215,8 @@ namespace GARROVO.Tests
 			site = OpenInvoice(inv);
 			Upload(site, "", "doc.txt", "doc");
 			Assert.Contains("Please Enter File Name...", site.Html);
+			Upload(site, "Doc", "doc.aspx", "doc");
+			Assert.Contains("File Type Not Allowed...", site.Html);
 			site.Post(new Dictionary<string, string> { { "btnUploadAttachment", "Copy attachment" } });
 			Assert.Contains("Please Select File...", site.Html);
 			site.Post(new Dictionary<string, string> { { "__EVENTTARGET", Holder + "LinkButton2" }, { "txtInvoiceNo", "" } });

@@ -164,6 +164,9 @@ namespace GARROVO.MemberPages {
                         if (!IsInsideFolder(Server.MapPath(FilePath), "~/IIRInvoices")) {
                             throw new Exception("Invalid File Name...");
                         }
+                        if (Array.IndexOf(AutoAttachmentMasterAdd.BlockedExtensions, Path.GetExtension(AutoAttachmentMasterAdd.SafeFileName(FilePath)).ToLowerInvariant()) >= 0) {
+                            throw new Exception("File Type Not Allowed...");
+                        }
 
                         this.BSbtninfo.PostedFile.SaveAs(Server.MapPath(FilePath));
 
