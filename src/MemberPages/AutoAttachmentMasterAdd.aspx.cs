@@ -36,7 +36,7 @@ namespace GARROVO.MemberPages
                 }
                 string fName, fPath;
                 fName = SafeFileName(FileUpload1.FileName);
-                if (Array.IndexOf(BlockedExtensions, Path.GetExtension(fName).ToLowerInvariant()) >= 0)
+                if (IsBlocked(fName))
                 {
                     ShowMessage("File Type Not Allowed...", "error", "", "");
                     return;
@@ -76,7 +76,13 @@ namespace GARROVO.MemberPages
         {
         }
 
-        internal static readonly string[] BlockedExtensions = { ".aspx", ".asp", ".ashx", ".asmx", ".asax", ".ascx", ".axd", ".master", ".svc", ".soap", ".rem", ".xamlx", ".cshtml", ".vbhtml", ".config", ".cer", ".asa", ".cdx", ".shtml", ".shtm", ".stm", ".php", ".exe", ".dll", ".bat", ".cmd", ".ps1", ".cs", ".vb" };
+        private static readonly string[] BlockedExtensions = { ".aspx", ".asp", ".ashx", ".asmx", ".asax", ".ascx", ".axd", ".master", ".svc", ".soap", ".rem", ".xamlx", ".cshtml", ".vbhtml", ".config", ".cer", ".asa", ".cdx", ".shtml", ".shtm", ".stm", ".php", ".exe", ".dll", ".bat", ".cmd", ".ps1", ".cs", ".vb" };
+
+        /// <summary>Whether the file's extension is one the server would run or serve as code.</summary>
+        internal static bool IsBlocked(string fileName)
+        {
+            return Array.IndexOf(BlockedExtensions, Path.GetExtension(fileName).ToLowerInvariant()) >= 0;
+        }
 
         internal static string SafeFileName(string name)
         {

@@ -64,7 +64,7 @@ namespace GARROVO.MemberPages
                 else
                 {
                     FilePath = AutoAttachmentMasterAdd.SafeFileName(FileUpload1.FileName);
-                    if (Array.IndexOf(AutoAttachmentMasterAdd.BlockedExtensions, System.IO.Path.GetExtension(FilePath).ToLowerInvariant()) >= 0)
+                    if (AutoAttachmentMasterAdd.IsBlocked(FilePath))
                         throw new Exception("File Type Not Allowed...");
                     string Virpath = "~/Attachments/" + FilePath;
                     FileUpload1.PostedFile.SaveAs(Server.MapPath(Virpath));

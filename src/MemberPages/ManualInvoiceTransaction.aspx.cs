@@ -164,7 +164,7 @@ namespace GARROVO.MemberPages {
                         if (!IsInsideFolder(Server.MapPath(FilePath), "~/IIRInvoices")) {
                             throw new Exception("Invalid File Name...");
                         }
-                        if (Array.IndexOf(AutoAttachmentMasterAdd.BlockedExtensions, Path.GetExtension(AutoAttachmentMasterAdd.SafeFileName(FilePath)).ToLowerInvariant()) >= 0) {
+                        if (AutoAttachmentMasterAdd.IsBlocked(AutoAttachmentMasterAdd.SafeFileName(FilePath))) {
                             throw new Exception("File Type Not Allowed...");
                         }
 

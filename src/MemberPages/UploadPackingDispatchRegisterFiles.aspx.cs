@@ -55,7 +55,7 @@ namespace GARROVO.MemberPages
                         if (file.ContentLength > 0)
                         {
                             string fileName = AutoAttachmentMasterAdd.SafeFileName(file.FileName);
-                            if (Array.IndexOf(AutoAttachmentMasterAdd.BlockedExtensions, Path.GetExtension(fileName).ToLowerInvariant()) >= 0)
+                            if (AutoAttachmentMasterAdd.IsBlocked(fileName))
                                 throw new Exception("File Type Not Allowed...");
                             file.SaveAs(Path.Combine(path, fileName));
                         }
