@@ -33,11 +33,7 @@ namespace GARROVO.MemberPages
                     fileManager.RootFolders[0].Location = (Location)reportsPath;
                     fileManager.RootFolders[0].Name = GroupId;
                     
-                    LibCommon.LibResult rights = DataProviders.AdvanceRoleRightsPageDataProvider.GetAdvanceUserRights("/MemberPages/TmplGroupBrowser.aspx", User.Identity.Name, "RI", new System.Data.DataSet(), "Master");
-                    if (rights.HasError)
-                        throw rights.ErrorException;
-
-                    if (Request.QueryString["Permission"] == "Full" && rights.ResultDS.Tables["Master"].Select("Ins = 'Y' AND Upd = 'Y' AND Del = 'Y'").Length > 0)
+                    if (Request.QueryString["Permission"] == "Full" && HasFullRights())
                         fileManager.RootFolders[0].AccessControls[0].AllowedPermissions=FileManagerPermissions.All;
                     else
                         fileManager.RootFolders[0].AccessControls[0].AllowedPermissions = FileManagerPermissions.View | FileManagerPermissions.Download | FileManagerPermissions.Print | FileManagerPermissions.CopyToClipboard;
@@ -48,6 +44,15 @@ namespace GARROVO.MemberPages
             {
                  ShowMessage(ex.Message, "error");
             }
+        }
+
+        /// <summary>Whether the signed-in user's rights on this page give Ins, Upd and Del, which full file permission takes.</summary>
+        private bool HasFullRights()
+        {
+            LibCommon.LibResult rights = DataProviders.AdvanceRoleRightsPageDataProvider.GetAdvanceUserRights("/MemberPages/TmplGroupBrowser.aspx", User.Identity.Name, "RI", new System.Data.DataSet(), "Master");
+            if (rights.HasError)
+                throw rights.ErrorException;
+            return rights.ResultDS.Tables["Master"].Select("Ins = 'Y' AND Upd = 'Y' AND Del = 'Y'").Length > 0;
         }
     }
 }
